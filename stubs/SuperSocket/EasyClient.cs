@@ -53,14 +53,19 @@ namespace SuperSocket.ClientEngine
             }
             catch (Exception e)
             {
-                Console.Error.WriteLine($"EasyClient: connection ended: {e.Message}");
+                if (this.socket == s)
+                {
+                    Console.Error.WriteLine($"EasyClient: connection ended: {e.Message}");
+                }
             }
             s.Close();
         }
 
         public void Close()
         {
-            this.socket?.Close();
+            Socket s = this.socket;
+            this.socket = null;
+            s?.Close();
         }
     }
 }
