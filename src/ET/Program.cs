@@ -1,6 +1,6 @@
 /*
- * The logic server's start: parses the options, loads the config tables, joins the battle server's
- * fast stream, then runs until standard input closes or Ctrl+C.
+ * The logic server's start: parses the options, loads the config tables, joins the battle server
+ * over Ice and its fast stream, then runs until standard input closes or Ctrl+C.
  */
 using System;
 using System.IO;
@@ -22,10 +22,15 @@ namespace ET
             }
             Options.Instance = parsed.Value;
 
+            Ice.Communicator communicator = null;
+            BattleIceAgentComponent battleIceAgent = null;
             FastStreamComponent fastStream = null;
             try
             {
                 ConfigLoader.LoadAll(Path.Combine(AppContext.BaseDirectory, "Config"));
+
+                communicator = Ice.Util.initialize();
+                battleIceAgent = BattleIceAgentComponentSystem.Awake(communicator, Options.Instance.BattleServer);
 
                 fastStream = FastStreamComponentSystem.Awake(IPEndPoint.Parse(Options.Instance.FastStream),
                     package => Log.Info($"fast stream package: UID {package.Key}, {package.Data.Length} bytes"));
@@ -43,6 +48,8 @@ namespace ET
             finally
             {
                 fastStream?.Destroy();
+                battleIceAgent?.Destroy();
+                communicator?.destroy();
             }
         }
 
