@@ -2,8 +2,10 @@ using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using BattleIce;
 using BattleServer;
 using Xunit;
@@ -41,14 +43,9 @@ namespace ET.Tests
 
         private static string WaitFor(BlockingCollection<string> lines, string text)
         {
-            while (lines.TryTake(out string line, 30000))
-            {
-                if (line.Contains(text))
-                {
-                    return line;
-                }
-            }
-            throw new TimeoutException("no line with: " + text);
+            string found = null;
+            SpinWait.SpinUntil(() => (found = lines.FirstOrDefault(line => line.Contains(text))) != null, 30000);
+            return found ?? throw new TimeoutException("no line with: " + text);
         }
 
         [Fact]
@@ -62,6 +59,7 @@ namespace ET.Tests
             {
                 Assert.Contains(BattleServerHost.Version, WaitFor(lines, "joined battle server"));
                 WaitFor(lines, "started");
+                Assert.True(SpinWait.SpinUntil(() => host.Push(1, "ready") == 1, 10000));
 
                 ZoneManagerPrx zoneManager = ZoneManagerPrxHelper.checkedCast(communicator.stringToProxy("ZoneManager:" + host.IceEndpoint));
                 zoneManager.createZoneRequest("10001", "1", 10001, "zone-1", false, "");
