@@ -24,8 +24,10 @@ namespace ET.Tests
             return stream.ToArray();
         }
 
-        [Fact]
-        public void FramesSplitAndJoinedAreDecodedThroughEasyClient()
+        /// <summary>
+        /// Joins a FastStreamComponent to a listener of the test's and hands the test its end.
+        /// </summary>
+        private static void WithConnection(Action<Socket, BlockingCollection<FastStreamBuffer>, FastStreamComponent> test)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -34,6 +36,20 @@ namespace ET.Tests
             try
             {
                 using Socket peer = listener.AcceptSocket();
+                test(peer, packages, component);
+            }
+            finally
+            {
+                component.Destroy();
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void FramesSplitAndJoinedAreDecodedThroughEasyClient()
+        {
+            WithConnection((peer, packages, component) =>
+            {
                 byte[] first = Frame("10001", Encoding.UTF8.GetBytes("hello"));
                 peer.Send(first, 0, 3, SocketFlags.None);
                 System.Threading.Thread.Sleep(50);
@@ -49,35 +65,20 @@ namespace ET.Tests
                 Assert.True(packages.TryTake(out FastStreamBuffer c, 5000));
                 Assert.Equal((ulong.MaxValue, 0), (c.Key, c.Data.Length));
                 Assert.Same(component, FastStreamComponent.Instance);
-            }
-            finally
-            {
-                component.Destroy();
-                listener.Stop();
-            }
+            });
             Assert.Null(FastStreamComponent.Instance);
         }
 
         [Fact]
         public void NonNumericUidEndsTheConnection()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            BlockingCollection<FastStreamBuffer> packages = new BlockingCollection<FastStreamBuffer>();
-            FastStreamComponent component = FastStreamComponentSystem.Awake(listener.LocalEndpoint, packages.Add);
-            try
+            WithConnection((peer, packages, _) =>
             {
-                using Socket peer = listener.AcceptSocket();
                 peer.Send(Frame("abc", new byte[2]));
                 peer.ReceiveTimeout = 5000;
                 Assert.Equal(0, peer.Receive(new byte[1]));
                 Assert.Empty(packages);
-            }
-            finally
-            {
-                component.Destroy();
-                listener.Stop();
-            }
+            });
         }
 
         [Fact]
