@@ -11,7 +11,7 @@ namespace ET
     {
         public ushort Opcode { get; }
 
-        public MessageAttribute(ushort opcode = 0)
+        public MessageAttribute(ushort opcode)
         {
             this.Opcode = opcode;
         }
