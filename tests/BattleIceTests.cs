@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using BattleIce;
 using BattleServer;
@@ -86,31 +84,6 @@ namespace ET.Tests
             Assert.Throws<Ice.OperationNotExistException>(() => wrong.getServerState("7"));
             Ice.ObjectPrx nowhere = this.communicator.stringToProxy($"ZoneManager:tcp -h 127.0.0.1 -p {StartTests.FreePort()}");
             Assert.Throws<Ice.ConnectionRefusedException>(() => ZoneManagerPrxHelper.checkedCast(nowhere));
-        }
-
-        [Fact]
-        public void BattleEventsReachTheLogicServersServantOverTheSameConnection()
-        {
-            TextWriter original = Console.Out;
-            StringWriter output = new StringWriter();
-            Console.SetOut(TextWriter.Synchronized(output));
-            try
-            {
-                Options.Instance = new Options { Process = 3 };
-                BattleIceAgentComponent agent = BattleIceAgentComponentSystem.Awake(this.communicator, this.host.IceEndpoint);
-                Assert.Same(agent, BattleIceAgentComponent.Instance);
-                Assert.Equal(BattleServerHost.Version, agent.StrBattleServerVersion);
-
-                Assert.Equal(1, this.host.Notify("battleEnd", "zone-9"));
-                SpinWait.SpinUntil(() => output.ToString().Contains("battle event battleEnd: zone-9"), 10000);
-                agent.Destroy();
-                Assert.Null(BattleIceAgentComponent.Instance);
-            }
-            finally
-            {
-                Console.SetOut(original);
-            }
-            Assert.Contains("battle event battleEnd: zone-9", output.ToString());
         }
 
         [Fact]

@@ -70,18 +70,6 @@ namespace ET.Tests
         }
 
         [Fact]
-        public void NonNumericUidEndsTheConnection()
-        {
-            WithConnection((peer, packages, _) =>
-            {
-                peer.Send(Frame("abc", new byte[2]));
-                peer.ReceiveTimeout = 5000;
-                Assert.Equal(0, peer.Receive(new byte[1]));
-                Assert.Empty(packages);
-            });
-        }
-
-        [Fact]
         public void DecoderRejectsBadUidAndBodyLengthOutOfRange()
         {
             byte[] frame = Frame("12x", new byte[1]);

@@ -64,7 +64,7 @@ namespace ET.Tests
                 ZoneManagerPrx zoneManager = ZoneManagerPrxHelper.checkedCast(communicator.stringToProxy("ZoneManager:" + host.IceEndpoint));
                 zoneManager.createZoneRequest("10001", "1", 10001, "zone-1", false, "");
                 zoneManager.playerEnterRequest("10001", "zone-1", "");
-                WaitFor(lines, "battle event");
+                WaitFor(lines, "battle event playerEntered: instanceId=zone-1 playerId=10001");
                 WaitFor(lines, "fast stream package: UID 10001");
 
                 server.StandardInput.Close();

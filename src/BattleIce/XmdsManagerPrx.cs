@@ -3,6 +3,7 @@ namespace BattleIce
     using System;
     using System.Collections.Generic;
 
+    using IceUtilInternal = IceInternal.Util;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.6.4")]
     public interface XmdsManagerPrx : Ice.ObjectPrx

@@ -1,6 +1,6 @@
 /*
  * The map table: protobuf-net fills the list with MapConfig rows, then ProtoEndInit indexes them by
- * Id, as UpLevelExpCategory does. AreaData and Map resolve their MapConfig through Get.
+ * Id, as UpLevelExpCategory does. AreaData and Struct.AreaData resolve their MapConfig through Get.
  */
 using System;
 using System.Collections.Generic;

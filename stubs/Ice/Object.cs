@@ -301,3 +301,11 @@ namespace IceUtilInternal
         public static readonly System.Collections.Generic.IComparer<string> OrdinalStringComparer = System.StringComparer.Ordinal;
     }
 }
+
+namespace IceInternal
+{
+    // Only named by a using alias in the generated code.
+    public class Util
+    {
+    }
+}

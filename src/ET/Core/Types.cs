@@ -59,8 +59,7 @@ namespace ET
 
 namespace ET.Server
 {
-    [ComponentOf(typeof(Scene))]
-    public class RouterComponent: Entity, IAwake, IDestroy
+    public class RouterComponent
     {
     }
 }
