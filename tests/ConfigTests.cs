@@ -89,7 +89,10 @@ namespace ET.Tests
             CharacterConfig empty = new CharacterConfig { Id = 2, InitSpeed = "2.5" };
             empty.AfterEndInit();
             Assert.Empty(empty.InitSkillList);
-            Assert.Equal(5f, empty._InitSpeed);
+            Assert.Equal(2.5f, empty._InitSpeed);
+            CharacterConfig neither = new CharacterConfig { Id = 5 };
+            neither.AfterEndInit();
+            Assert.Equal(5f, neither._InitSpeed);
 
             CharacterConfig trailing = new CharacterConfig { Id = 3, InitSkill = "1001:1|", InitSpeed = "1" };
             trailing.AfterEndInit();

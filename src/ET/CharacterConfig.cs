@@ -18,11 +18,15 @@ namespace ET
         /// </summary>
         public override void AfterEndInit()
         {
-            // When InitSkill is null or empty, a warning is logged and the method returns before
-            // InitSpeed is parsed, so _InitSpeed keeps its default of 5.
+            // When InitSkill is null or empty, a warning is logged, InitSpeed is parsed if it is set
+            // (else _InitSpeed keeps its default of 5) and the method returns.
             if (string.IsNullOrEmpty(InitSkill))
             {
                 Log.Warning($"配置表 CharacterConfig 字段 InitSkill 为空...Id={Id}, initSkill={InitSkill}");
+                if (!string.IsNullOrEmpty(InitSpeed))
+                {
+                    _InitSpeed = float.Parse(InitSpeed);
+                }
                 return;
             }
 
