@@ -1,7 +1,8 @@
 /*
  * Declarations the slice2cs output refers to but does not hold for the XmdsManager service: the
- * servant interface (its two operations interfaces are in Game.cs), the Callback_ delegates that
- * begin_ calls take, and the AMD_ callback interfaces that the asynchronous dispatch answers through.
+ * servant interface (its two operations interfaces are in XmdsManagerOperations.cs), the Callback_
+ * delegates that begin_ calls take, and the AMD_ callback interfaces that the asynchronous dispatch
+ * answers through.
  */
 namespace BattleIce
 {
