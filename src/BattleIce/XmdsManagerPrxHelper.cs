@@ -60,6 +60,8 @@ namespace BattleIce
         private const string __transferToPointPos_name = "transferToPointPos";
         private const string __triggrBattleFunction_name = "triggrBattleFunction";
 
+        #region Synchronous operations
+
         public void addPlayerAtt(string playerId, string notifyPlayerIds, string key, int value)
         {
             this.addPlayerAtt(playerId, notifyPlayerIds, key, value, null, false);
@@ -656,6 +658,335 @@ namespace BattleIce
         public void refreshPlayerPropertyChange(string playerId, string data, Dictionary<string, string> ctx__)
         {
             this.refreshPlayerPropertyChange(playerId, data, ctx__, true);
+        }
+
+        private void refreshPlayerPropertyChange(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_refreshPlayerPropertyChange(begin_refreshPlayerPropertyChange(playerId, data, context__, explicitCtx__, true, null, null));
+        }
+
+        public void refreshPlayerRemainBagCountData(string playerId, int remainCount)
+        {
+            refreshPlayerRemainBagCountData(playerId, remainCount, null, false);
+        }
+
+        public void refreshPlayerRemainBagCountData(string playerId, int remainCount, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            refreshPlayerRemainBagCountData(playerId, remainCount, ctx__, true);
+        }
+
+        private void refreshPlayerRemainBagCountData(string playerId, int remainCount, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_refreshPlayerRemainBagCountData(begin_refreshPlayerRemainBagCountData(playerId, remainCount, context__, explicitCtx__, true, null, null));
+        }
+
+        public void refreshPlayerRemainTeamBagCountData(string playerId, int remainCount)
+        {
+            refreshPlayerRemainTeamBagCountData(playerId, remainCount, null, false);
+        }
+
+        public void refreshPlayerRemainTeamBagCountData(string playerId, int remainCount, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            refreshPlayerRemainTeamBagCountData(playerId, remainCount, ctx__, true);
+        }
+
+        private void refreshPlayerRemainTeamBagCountData(string playerId, int remainCount, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_refreshPlayerRemainTeamBagCountData(begin_refreshPlayerRemainTeamBagCountData(playerId, remainCount, context__, explicitCtx__, true, null, null));
+        }
+
+        public void refreshPlayerSkill(string playerId, int operateID, string skills)
+        {
+            refreshPlayerSkill(playerId, operateID, skills, null, false);
+        }
+
+        public void refreshPlayerSkill(string playerId, int operateID, string skills, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            refreshPlayerSkill(playerId, operateID, skills, ctx__, true);
+        }
+
+        private void refreshPlayerSkill(string playerId, int operateID, string skills, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_refreshPlayerSkill(begin_refreshPlayerSkill(playerId, operateID, skills, context__, explicitCtx__, true, null, null));
+        }
+
+        public void refreshPlayerTeamData(string playerId, string uuidList)
+        {
+            refreshPlayerTeamData(playerId, uuidList, null, false);
+        }
+
+        public void refreshPlayerTeamData(string playerId, string uuidList, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            refreshPlayerTeamData(playerId, uuidList, ctx__, true);
+        }
+
+        private void refreshPlayerTeamData(string playerId, string uuidList, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_refreshPlayerTeamData(begin_refreshPlayerTeamData(playerId, uuidList, context__, explicitCtx__, true, null, null));
+        }
+
+        public void refreshSummonMount(string playerId, int time, int isUp)
+        {
+            refreshSummonMount(playerId, time, isUp, null, false);
+        }
+
+        public void refreshSummonMount(string playerId, int time, int isUp, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            refreshSummonMount(playerId, time, isUp, ctx__, true);
+        }
+
+        private void refreshSummonMount(string playerId, int time, int isUp, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_refreshSummonMount(begin_refreshSummonMount(playerId, time, isUp, context__, explicitCtx__, true, null, null));
+        }
+
+        public void refreshTeamData(string playerId, string data)
+        {
+            refreshTeamData(playerId, data, null, false);
+        }
+
+        public void refreshTeamData(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            refreshTeamData(playerId, data, ctx__, true);
+        }
+
+        private void refreshTeamData(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_refreshTeamData(begin_refreshTeamData(playerId, data, context__, explicitCtx__, true, null, null));
+        }
+
+        public void removeItem(string instanceId, int itemId)
+        {
+            removeItem(instanceId, itemId, null, false);
+        }
+
+        public void removeItem(string instanceId, int itemId, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            removeItem(instanceId, itemId, ctx__, true);
+        }
+
+        private void removeItem(string instanceId, int itemId, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_removeItem(begin_removeItem(instanceId, itemId, context__, explicitCtx__, true, null, null));
+        }
+        
+        public void removePointUnit(string instanceId, int unitObjectId)
+        {
+            removePointUnit(instanceId, unitObjectId, null, false);
+        }
+
+        public void removePointUnit(string instanceId, int unitObjectId, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            removePointUnit(instanceId, unitObjectId, ctx__, true);
+        }
+
+        private void removePointUnit(string instanceId, int unitObjectId, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_removePointUnit(begin_removePointUnit(instanceId, unitObjectId, context__, explicitCtx__, true, null, null));
+        }
+        
+        public void removeUnit(string instanceId, int unitId)
+        {
+            removeUnit(instanceId, unitId, null, false);
+        }
+
+        public void removeUnit(string instanceId, int unitId, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            removeUnit(instanceId, unitId, ctx__, true);
+        }
+
+        private void removeUnit(string instanceId, int unitId, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_removeUnit(begin_removeUnit(instanceId, unitId, context__, explicitCtx__, true, null, null));
+        }
+
+        public void revivePlayer(string playerId, string data)
+        {
+            revivePlayer(playerId, data, null, false);
+        }
+
+        public void revivePlayer(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            revivePlayer(playerId, data, ctx__, true);
+        }
+
+        private void revivePlayer(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_revivePlayer(begin_revivePlayer(playerId, data, context__, explicitCtx__, true, null, null));
+        }
+
+        public bool transferToPointPos(string instanceId, string playerId, string point, bool setDirection, float direction)
+        {
+            return transferToPointPos(instanceId, playerId, point, setDirection, direction, null, false);
+        }
+
+        public bool transferToPointPos(string instanceId, string playerId, string point, bool setDirection, float direction, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            return transferToPointPos(instanceId, playerId, point, setDirection, direction, ctx__, true);
+        }
+
+        private bool transferToPointPos(string instanceId, string playerId, string point, bool setDirection, float direction, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            checkTwowayOnly__(__transferToPointPos_name);
+            return end_transferToPointPos(begin_transferToPointPos(instanceId, playerId, point, setDirection, direction, context__, explicitCtx__, true, null, null));
+        }
+
+        public void triggrBattleFunction(string playerId, int eventId, int value1, int valu2, int valu3, int valu4, int value5, int value6)
+        {
+            triggrBattleFunction(playerId, eventId, value1, valu2, valu3, valu4, value5, value6, null, false);
+        }
+
+        public void triggrBattleFunction(string playerId, int eventId, int value1, int valu2, int valu3, int valu4, int value5, int value6, global::System.Collections.Generic.Dictionary<string, string> ctx__)
+        {
+            triggrBattleFunction(playerId, eventId, value1, valu2, valu3, valu4, value5, value6, ctx__, true);
+        }
+
+        private void triggrBattleFunction(string playerId, int eventId, int value1, int valu2, int valu3, int valu4, int value5, int value6, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
+        {
+            end_triggrBattleFunction(begin_triggrBattleFunction(playerId, eventId, value1, valu2, valu3, valu4, value5, value6, context__, explicitCtx__, true, null, null));
+        }
+
+        #endregion
+
+        public static XmdsManagerPrx checkedCast(Ice.ObjectPrx b)
+        {
+            if(b == null)
+            {
+                return null;
+            }
+            XmdsManagerPrx d = b as XmdsManagerPrx;
+            if(d != null)
+            {
+                return d;
+            }
+            else if(b.ice_isA(ice_staticId()))
+            {
+                XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
+                h.copyFrom__(b);
+                return h;
+            }
+            return null;
+        }
+
+        public static XmdsManagerPrx checkedCast(Ice.ObjectPrx b, Dictionary<string, string> ctx)
+        {
+            if(b == null)
+            {
+                return null;
+            }
+            XmdsManagerPrx d = b as XmdsManagerPrx;
+            if(d != null)
+            {
+                return d;
+            }
+            else if(b.ice_isA(ice_staticId(), ctx))
+            {
+                XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
+                h.copyFrom__(b);
+                return h;
+            }
+            return null;
+        }
+
+        public static XmdsManagerPrx checkedCast(Ice.ObjectPrx b, string f)
+        {
+            if(b != null)
+            {
+                Ice.ObjectPrx bb = b.ice_facet(f);
+                try
+                {
+                    if(bb.ice_isA(ice_staticId()))
+                    {
+                        XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
+                        h.copyFrom__(bb);
+                        return h;
+                    }
+                }
+                catch(Ice.FacetNotExistException)
+                {
+                }
+            }
+            return null;
+        }
+
+        public static XmdsManagerPrx checkedCast(Ice.ObjectPrx b, string f, Dictionary<string, string> ctx)
+        {
+            if(b != null)
+            {
+                Ice.ObjectPrx bb = b.ice_facet(f);
+                try
+                {
+                    if(bb.ice_isA(ice_staticId(), ctx))
+                    {
+                        XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
+                        h.copyFrom__(bb);
+                        return h;
+                    }
+                }
+                catch(Ice.FacetNotExistException)
+                {
+                }
+            }
+            return null;
+        }
+
+        public static XmdsManagerPrx uncheckedCast(Ice.ObjectPrx b)
+        {
+            if(b == null)
+            {
+                return null;
+            }
+            XmdsManagerPrx d = b as XmdsManagerPrx;
+            if(d != null)
+            {
+                return d;
+            }
+            else
+            {
+                XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
+                h.copyFrom__(b);
+                return h;
+            }
+        }
+
+        public static XmdsManagerPrx uncheckedCast(Ice.ObjectPrx b, string f)
+        {
+            if(b == null)
+            {
+                return null;
+            }
+            Ice.ObjectPrx bb = b.ice_facet(f);
+            XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
+            h.copyFrom__(bb);
+            return h;
+        }
+
+        public static readonly string[] ids__ =
+        {
+            "::BattleIce::XmdsManager",
+            "::Ice::Object"
+        };
+
+        public static string ice_staticId()
+        {
+            return ids__[0];
+        }
+
+        public static void write__(IceInternal.BasicStream os__, XmdsManagerPrx v__)
+        {
+            os__.writeProxy(v__);
+        }
+
+        public static XmdsManagerPrx read__(IceInternal.BasicStream is__)
+        {
+            Ice.ObjectPrx proxy = is__.readProxy();
+            if(proxy != null)
+            {
+                XmdsManagerPrxHelper result = new XmdsManagerPrxHelper();
+                result.copyFrom__(proxy);
+                return result;
+            }
+            return null;
         }
     }
 }

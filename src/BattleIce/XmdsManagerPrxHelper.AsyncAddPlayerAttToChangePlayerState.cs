@@ -10,196 +10,6 @@ namespace BattleIce
 
     public sealed partial class XmdsManagerPrxHelper : global::Ice.ObjectPrxHelperBase, XmdsManagerPrx
     {
-        #region Synchronous operations
-
-        private void refreshPlayerPropertyChange(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_refreshPlayerPropertyChange(begin_refreshPlayerPropertyChange(playerId, data, context__, explicitCtx__, true, null, null));
-        }
-
-        public void refreshPlayerRemainBagCountData(string playerId, int remainCount)
-        {
-            refreshPlayerRemainBagCountData(playerId, remainCount, null, false);
-        }
-
-        public void refreshPlayerRemainBagCountData(string playerId, int remainCount, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            refreshPlayerRemainBagCountData(playerId, remainCount, ctx__, true);
-        }
-
-        private void refreshPlayerRemainBagCountData(string playerId, int remainCount, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_refreshPlayerRemainBagCountData(begin_refreshPlayerRemainBagCountData(playerId, remainCount, context__, explicitCtx__, true, null, null));
-        }
-
-        public void refreshPlayerRemainTeamBagCountData(string playerId, int remainCount)
-        {
-            refreshPlayerRemainTeamBagCountData(playerId, remainCount, null, false);
-        }
-
-        public void refreshPlayerRemainTeamBagCountData(string playerId, int remainCount, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            refreshPlayerRemainTeamBagCountData(playerId, remainCount, ctx__, true);
-        }
-
-        private void refreshPlayerRemainTeamBagCountData(string playerId, int remainCount, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_refreshPlayerRemainTeamBagCountData(begin_refreshPlayerRemainTeamBagCountData(playerId, remainCount, context__, explicitCtx__, true, null, null));
-        }
-
-        public void refreshPlayerSkill(string playerId, int operateID, string skills)
-        {
-            refreshPlayerSkill(playerId, operateID, skills, null, false);
-        }
-
-        public void refreshPlayerSkill(string playerId, int operateID, string skills, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            refreshPlayerSkill(playerId, operateID, skills, ctx__, true);
-        }
-
-        private void refreshPlayerSkill(string playerId, int operateID, string skills, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_refreshPlayerSkill(begin_refreshPlayerSkill(playerId, operateID, skills, context__, explicitCtx__, true, null, null));
-        }
-
-        public void refreshPlayerTeamData(string playerId, string uuidList)
-        {
-            refreshPlayerTeamData(playerId, uuidList, null, false);
-        }
-
-        public void refreshPlayerTeamData(string playerId, string uuidList, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            refreshPlayerTeamData(playerId, uuidList, ctx__, true);
-        }
-
-        private void refreshPlayerTeamData(string playerId, string uuidList, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_refreshPlayerTeamData(begin_refreshPlayerTeamData(playerId, uuidList, context__, explicitCtx__, true, null, null));
-        }
-
-        public void refreshSummonMount(string playerId, int time, int isUp)
-        {
-            refreshSummonMount(playerId, time, isUp, null, false);
-        }
-
-        public void refreshSummonMount(string playerId, int time, int isUp, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            refreshSummonMount(playerId, time, isUp, ctx__, true);
-        }
-
-        private void refreshSummonMount(string playerId, int time, int isUp, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_refreshSummonMount(begin_refreshSummonMount(playerId, time, isUp, context__, explicitCtx__, true, null, null));
-        }
-
-        public void refreshTeamData(string playerId, string data)
-        {
-            refreshTeamData(playerId, data, null, false);
-        }
-
-        public void refreshTeamData(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            refreshTeamData(playerId, data, ctx__, true);
-        }
-
-        private void refreshTeamData(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_refreshTeamData(begin_refreshTeamData(playerId, data, context__, explicitCtx__, true, null, null));
-        }
-
-        public void removeItem(string instanceId, int itemId)
-        {
-            removeItem(instanceId, itemId, null, false);
-        }
-
-        public void removeItem(string instanceId, int itemId, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            removeItem(instanceId, itemId, ctx__, true);
-        }
-
-        private void removeItem(string instanceId, int itemId, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_removeItem(begin_removeItem(instanceId, itemId, context__, explicitCtx__, true, null, null));
-        }
-        
-        public void removePointUnit(string instanceId, int unitObjectId)
-        {
-            removePointUnit(instanceId, unitObjectId, null, false);
-        }
-
-        public void removePointUnit(string instanceId, int unitObjectId, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            removePointUnit(instanceId, unitObjectId, ctx__, true);
-        }
-
-        private void removePointUnit(string instanceId, int unitObjectId, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_removePointUnit(begin_removePointUnit(instanceId, unitObjectId, context__, explicitCtx__, true, null, null));
-        }
-        
-        public void removeUnit(string instanceId, int unitId)
-        {
-            removeUnit(instanceId, unitId, null, false);
-        }
-
-        public void removeUnit(string instanceId, int unitId, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            removeUnit(instanceId, unitId, ctx__, true);
-        }
-
-        private void removeUnit(string instanceId, int unitId, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_removeUnit(begin_removeUnit(instanceId, unitId, context__, explicitCtx__, true, null, null));
-        }
-
-        public void revivePlayer(string playerId, string data)
-        {
-            revivePlayer(playerId, data, null, false);
-        }
-
-        public void revivePlayer(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            revivePlayer(playerId, data, ctx__, true);
-        }
-
-        private void revivePlayer(string playerId, string data, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_revivePlayer(begin_revivePlayer(playerId, data, context__, explicitCtx__, true, null, null));
-        }
-
-        public bool transferToPointPos(string instanceId, string playerId, string point, bool setDirection, float direction)
-        {
-            return transferToPointPos(instanceId, playerId, point, setDirection, direction, null, false);
-        }
-
-        public bool transferToPointPos(string instanceId, string playerId, string point, bool setDirection, float direction, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            return transferToPointPos(instanceId, playerId, point, setDirection, direction, ctx__, true);
-        }
-
-        private bool transferToPointPos(string instanceId, string playerId, string point, bool setDirection, float direction, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            checkTwowayOnly__(__transferToPointPos_name);
-            return end_transferToPointPos(begin_transferToPointPos(instanceId, playerId, point, setDirection, direction, context__, explicitCtx__, true, null, null));
-        }
-
-        public void triggrBattleFunction(string playerId, int eventId, int value1, int valu2, int valu3, int valu4, int value5, int value6)
-        {
-            triggrBattleFunction(playerId, eventId, value1, valu2, valu3, valu4, value5, value6, null, false);
-        }
-
-        public void triggrBattleFunction(string playerId, int eventId, int value1, int valu2, int valu3, int valu4, int value5, int value6, global::System.Collections.Generic.Dictionary<string, string> ctx__)
-        {
-            triggrBattleFunction(playerId, eventId, value1, valu2, valu3, valu4, value5, value6, ctx__, true);
-        }
-
-        private void triggrBattleFunction(string playerId, int eventId, int value1, int valu2, int valu3, int valu4, int value5, int value6, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitCtx__)
-        {
-            end_triggrBattleFunction(begin_triggrBattleFunction(playerId, eventId, value1, valu2, valu3, valu4, value5, value6, context__, explicitCtx__, true, null, null));
-        }
-
-        #endregion
-
         #region Asynchronous operations
 
         public Ice.AsyncResult<BattleIce.Callback_XmdsManager_addPlayerAtt> begin_addPlayerAtt(string playerId, string notifyPlayerIds, string key, int value)
@@ -707,6 +517,44 @@ namespace BattleIce
         public Ice.AsyncResult begin_changePlayerState(string instanceId, string playerId, byte status, int time, global::System.Collections.Generic.Dictionary<string, string> ctx__, Ice.AsyncCallback cb__, object cookie__)
         {
             return begin_changePlayerState(instanceId, playerId, status, time, ctx__, true, false, cb__, cookie__);
+        }
+
+        public void end_changePlayerState(Ice.AsyncResult r__)
+        {
+            end__(r__, __changePlayerState_name);
+        }
+
+        private Ice.AsyncResult<global::BattleIce.Callback_XmdsManager_changePlayerState> begin_changePlayerState(string instanceId, string playerId, byte status, int time, System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
+        {
+            IceInternal.OnewayOutgoingAsync<global::BattleIce.Callback_XmdsManager_changePlayerState> result__ = getOnewayOutgoingAsync<global::BattleIce.Callback_XmdsManager_changePlayerState>(__changePlayerState_name, changePlayerState_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare(__changePlayerState_name, Ice.OperationMode.Normal, ctx__, explicitContext__, synchronous__);
+                IceInternal.BasicStream os__ = result__.startWriteParams(Ice.FormatType.DefaultFormat);
+                os__.writeString(instanceId);
+                os__.writeString(playerId);
+                os__.writeByte(status);
+                os__.writeInt(time);
+                result__.endWriteParams();
+                result__.invoke();
+            }
+            catch(Ice.Exception ex)
+            {
+                result__.abort(ex);
+            }
+            return result__;
+        }
+
+        private void changePlayerState_completed__(global::BattleIce.Callback_XmdsManager_changePlayerState cb__)
+        {
+            if(cb__ != null)
+            {
+                cb__();
+            }
         }
         #endregion
     }

@@ -2,44 +2,6 @@ namespace BattleIce
 {
     public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, XmdsManagerPrx
     {
-        public void end_changePlayerState(Ice.AsyncResult r__)
-        {
-            end__(r__, __changePlayerState_name);
-        }
-
-        private Ice.AsyncResult<global::BattleIce.Callback_XmdsManager_changePlayerState> begin_changePlayerState(string instanceId, string playerId, byte status, int time, System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
-        {
-            IceInternal.OnewayOutgoingAsync<global::BattleIce.Callback_XmdsManager_changePlayerState> result__ = getOnewayOutgoingAsync<global::BattleIce.Callback_XmdsManager_changePlayerState>(__changePlayerState_name, changePlayerState_completed__, cookie__);
-            if(cb__ != null)
-            {
-                result__.whenCompletedWithAsyncCallback(cb__);
-            }
-            try
-            {
-                result__.prepare(__changePlayerState_name, Ice.OperationMode.Normal, ctx__, explicitContext__, synchronous__);
-                IceInternal.BasicStream os__ = result__.startWriteParams(Ice.FormatType.DefaultFormat);
-                os__.writeString(instanceId);
-                os__.writeString(playerId);
-                os__.writeByte(status);
-                os__.writeInt(time);
-                result__.endWriteParams();
-                result__.invoke();
-            }
-            catch(Ice.Exception ex)
-            {
-                result__.abort(ex);
-            }
-            return result__;
-        }
-
-        private void changePlayerState_completed__(global::BattleIce.Callback_XmdsManager_changePlayerState cb__)
-        {
-            if(cb__ != null)
-            {
-                cb__();
-            }
-        }
-
         public Ice.AsyncResult<global::BattleIce.Callback_XmdsManager_getAllNpcInfo> begin_getAllNpcInfo(string instanceId)
         {
             return begin_getAllNpcInfo(instanceId, null, false, false, null, null);
@@ -754,6 +716,30 @@ namespace BattleIce
                 result__.abort(ex);
             }
             return result__;
+        }
+
+        private void
+        getPlayerPetData_completed__(Ice.AsyncResult r__,
+                                     Callback_XmdsManager_getPlayerPetData cb__,
+                                     Ice.ExceptionCallback excb__)
+        {
+            string ret__;
+            try
+            {
+                ret__ = end_getPlayerPetData(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
     }
 }

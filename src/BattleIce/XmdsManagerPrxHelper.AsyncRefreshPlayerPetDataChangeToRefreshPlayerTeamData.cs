@@ -5,14 +5,6 @@ using System.Collections.Generic;
 
 public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, XmdsManagerPrx
 {
-    private void refreshPlayerPetBaseInfoChange_completed__(BattleIce.Callback_XmdsManager_refreshPlayerPetBaseInfoChange cb__)
-    {
-        if (cb__ != null)
-        {
-            cb__();
-        }
-    }
-
     public Ice.AsyncResult<BattleIce.Callback_XmdsManager_refreshPlayerPetDataChange> begin_refreshPlayerPetDataChange(string playerId, int type, string data)
     {
         return begin_refreshPlayerPetDataChange(playerId, type, data, null, false, false, null, null);
@@ -586,19 +578,6 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
         {
             cb__();
         }
-    }
-
-    /// <summary>
-    /// 更新坐骑状态
-    /// </summary>
-    public Ice.AsyncResult<BattleIce.Callback_XmdsManager_refreshSummonMount> begin_refreshSummonMount(string playerId, int time, int isUp)
-    {
-        return begin_refreshSummonMount(playerId, time, isUp, null, false, false, null, null);
-    }
-
-    public Ice.AsyncResult<BattleIce.Callback_XmdsManager_refreshSummonMount> begin_refreshSummonMount(string playerId, int time, int isUp, Dictionary<string, string> ctx__)
-    {
-        return begin_refreshSummonMount(playerId, time, isUp, ctx__, true, false, null, null);
     }
 
 }

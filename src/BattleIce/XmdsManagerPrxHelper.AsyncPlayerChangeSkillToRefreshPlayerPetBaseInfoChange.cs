@@ -6,6 +6,12 @@ namespace BattleIce
 
         #region playerChangeSkill
 
+        public Ice.AsyncResult<Callback_XmdsManager_playerChangeSkill>
+        begin_playerChangeSkill(string playerId, int oldSkillID, int newSkillID, string data)
+        {
+            return begin_playerChangeSkill(playerId, oldSkillID, newSkillID, data, null, false, false, null, null);
+        }
+
         public Ice.AsyncResult<Callback_XmdsManager_playerChangeSkill> begin_playerChangeSkill(string playerId,
                                                                                                int oldSkillID,
                                                                                                int newSkillID,
@@ -791,6 +797,14 @@ namespace BattleIce
                 result__.abort(ex__);
             }
             return result__;
+        }
+
+        private void refreshPlayerPetBaseInfoChange_completed__(BattleIce.Callback_XmdsManager_refreshPlayerPetBaseInfoChange cb__)
+        {
+            if (cb__ != null)
+            {
+                cb__();
+            }
         }
         #endregion
 

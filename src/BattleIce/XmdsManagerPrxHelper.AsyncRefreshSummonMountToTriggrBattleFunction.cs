@@ -6,6 +6,19 @@ namespace BattleIce
 
     public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, XmdsManagerPrx
     {
+        /// <summary>
+        /// 更新坐骑状态
+        /// </summary>
+        public Ice.AsyncResult<BattleIce.Callback_XmdsManager_refreshSummonMount> begin_refreshSummonMount(string playerId, int time, int isUp)
+        {
+            return begin_refreshSummonMount(playerId, time, isUp, null, false, false, null, null);
+        }
+
+        public Ice.AsyncResult<BattleIce.Callback_XmdsManager_refreshSummonMount> begin_refreshSummonMount(string playerId, int time, int isUp, Dictionary<string, string> ctx__)
+        {
+            return begin_refreshSummonMount(playerId, time, isUp, ctx__, true, false, null, null);
+        }
+
         public Ice.AsyncResult begin_refreshSummonMount(string playerId, int time, int isUp, Ice.AsyncCallback cb__, object cookie__)
         {
             return begin_refreshSummonMount(playerId, time, isUp, null, false, false, cb__, cookie__);
@@ -505,147 +518,6 @@ namespace BattleIce
             {
                 cb__.Invoke();
             }
-        }
-
-        public static XmdsManagerPrx checkedCast(Ice.ObjectPrx b)
-        {
-            if(b == null)
-            {
-                return null;
-            }
-            XmdsManagerPrx d = b as XmdsManagerPrx;
-            if(d != null)
-            {
-                return d;
-            }
-            else if(b.ice_isA(ice_staticId()))
-            {
-                XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
-                h.copyFrom__(b);
-                return h;
-            }
-            return null;
-        }
-
-        public static XmdsManagerPrx checkedCast(Ice.ObjectPrx b, Dictionary<string, string> ctx)
-        {
-            if(b == null)
-            {
-                return null;
-            }
-            XmdsManagerPrx d = b as XmdsManagerPrx;
-            if(d != null)
-            {
-                return d;
-            }
-            else if(b.ice_isA(ice_staticId(), ctx))
-            {
-                XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
-                h.copyFrom__(b);
-                return h;
-            }
-            return null;
-        }
-
-        public static XmdsManagerPrx checkedCast(Ice.ObjectPrx b, string f)
-        {
-            if(b != null)
-            {
-                Ice.ObjectPrx bb = b.ice_facet(f);
-                try
-                {
-                    if(bb.ice_isA(ice_staticId()))
-                    {
-                        XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
-                        h.copyFrom__(bb);
-                        return h;
-                    }
-                }
-                catch(Ice.FacetNotExistException)
-                {
-                }
-            }
-            return null;
-        }
-
-        public static XmdsManagerPrx checkedCast(Ice.ObjectPrx b, string f, Dictionary<string, string> ctx)
-        {
-            if(b != null)
-            {
-                Ice.ObjectPrx bb = b.ice_facet(f);
-                try
-                {
-                    if(bb.ice_isA(ice_staticId(), ctx))
-                    {
-                        XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
-                        h.copyFrom__(bb);
-                        return h;
-                    }
-                }
-                catch(Ice.FacetNotExistException)
-                {
-                }
-            }
-            return null;
-        }
-
-        public static XmdsManagerPrx uncheckedCast(Ice.ObjectPrx b)
-        {
-            if(b == null)
-            {
-                return null;
-            }
-            XmdsManagerPrx d = b as XmdsManagerPrx;
-            if(d != null)
-            {
-                return d;
-            }
-            else
-            {
-                XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
-                h.copyFrom__(b);
-                return h;
-            }
-        }
-
-        public static XmdsManagerPrx uncheckedCast(Ice.ObjectPrx b, string f)
-        {
-            if(b == null)
-            {
-                return null;
-            }
-            Ice.ObjectPrx bb = b.ice_facet(f);
-            XmdsManagerPrxHelper h = new XmdsManagerPrxHelper();
-            h.copyFrom__(bb);
-            return h;
-        }
-
-        public static readonly string[] ids__ =
-        {
-            "::BattleIce::XmdsManager",
-            "::Ice::Object"
-        };
-
-        public static string ice_staticId()
-        {
-            return ids__[0];
-        }
-
-        public static void write__(IceInternal.BasicStream os__, XmdsManagerPrx v__)
-        {
-            os__.writeProxy(v__);
-        }
-
-        public static XmdsManagerPrx read__(IceInternal.BasicStream is__)
-        {
-            Ice.ObjectPrx proxy = is__.readProxy();
-            if(proxy != null)
-            {
-                XmdsManagerPrxHelper result = new XmdsManagerPrxHelper();
-                result.copyFrom__(proxy);
-                return result;
-            }
-            return null;
         }
     }
 }

@@ -2,30 +2,6 @@ namespace BattleIce
 {
     public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, XmdsManagerPrx
     {
-        private void
-        getPlayerPetData_completed__(Ice.AsyncResult r__,
-                                     Callback_XmdsManager_getPlayerPetData cb__,
-                                     Ice.ExceptionCallback excb__)
-        {
-            string ret__;
-            try
-            {
-                ret__ = end_getPlayerPetData(r__);
-            }
-            catch(Ice.Exception ex__)
-            {
-                if(excb__ != null)
-                {
-                    excb__(ex__);
-                }
-                return;
-            }
-            if(cb__ != null)
-            {
-                cb__(ret__);
-            }
-        }
-
         public Ice.AsyncResult<Callback_XmdsManager_getPlayerSkillCDTime>
         begin_getPlayerSkillCDTime(string playerId)
         {
@@ -746,12 +722,6 @@ namespace BattleIce
             {
                 cb__();
             }
-        }
-
-        public Ice.AsyncResult<Callback_XmdsManager_playerChangeSkill>
-        begin_playerChangeSkill(string playerId, int oldSkillID, int newSkillID, string data)
-        {
-            return begin_playerChangeSkill(playerId, oldSkillID, newSkillID, data, null, false, false, null, null);
         }
     }
 }
