@@ -427,7 +427,7 @@ namespace BattleIce {
             AMD_XmdsManager_notifyBattleServer outAsync__ = new _AMD_XmdsManager_notifyBattleServer(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).notifyBattleServer_async(outAsync__, iceP_instanceId, iceP_name, iceP_data, current__);
+                obj__.notifyBattleServer_async(outAsync__, iceP_instanceId, iceP_name, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -446,7 +446,7 @@ namespace BattleIce {
             AMD_XmdsManager_getZoneStaticData outAsync__ = new _AMD_XmdsManager_getZoneStaticData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getZoneStaticData_async(outAsync__, iceP_instanceId, current__);
+                obj__.getZoneStaticData_async(outAsync__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -465,7 +465,7 @@ namespace BattleIce {
             AMD_XmdsManager_getZoneRegions outAsync__ = new _AMD_XmdsManager_getZoneRegions(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getZoneRegions_async(outAsync__, iceP_instanceId, current__);
+                obj__.getZoneRegions_async(outAsync__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -488,7 +488,7 @@ namespace BattleIce {
             AMD_XmdsManager_getBornPlace outAsync__ = new _AMD_XmdsManager_getBornPlace(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getBornPlace_async(outAsync__, iceP_instanceId, iceP_areaId, iceP_pointId, current__);
+                obj__.getBornPlace_async(outAsync__, iceP_instanceId, iceP_areaId, iceP_pointId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -507,7 +507,7 @@ namespace BattleIce {
             AMD_XmdsManager_getAllUnitInfo outAsync__ = new _AMD_XmdsManager_getAllUnitInfo(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getAllUnitInfo_async(outAsync__, iceP_instanceId, current__);
+                obj__.getAllUnitInfo_async(outAsync__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -526,7 +526,7 @@ namespace BattleIce {
             AMD_XmdsManager_getAllNpcInfo outAsync__ = new _AMD_XmdsManager_getAllNpcInfo(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getAllNpcInfo_async(outAsync__, iceP_instanceId, current__);
+                obj__.getAllNpcInfo_async(outAsync__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -542,7 +542,7 @@ namespace BattleIce {
             AMD_XmdsManager_getAllPlayerUUID outAsync__ = new _AMD_XmdsManager_getAllPlayerUUID(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getAllPlayerUUID_async(outAsync__, current__);
+                obj__.getAllPlayerUUID_async(outAsync__, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -563,7 +563,7 @@ namespace BattleIce {
             AMD_XmdsManager_getPlayerData outAsync__ = new _AMD_XmdsManager_getPlayerData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getPlayerData_async(outAsync__, iceP_playerId, iceP_changeArea, current__);
+                obj__.getPlayerData_async(outAsync__, iceP_playerId, iceP_changeArea, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -584,7 +584,7 @@ namespace BattleIce {
             AMD_XmdsManager_onMonsterDiedDrops outAsync__ = new _AMD_XmdsManager_onMonsterDiedDrops(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).onMonsterDiedDrops_async(outAsync__, iceP_instanceId, iceP_data, current__);
+                obj__.onMonsterDiedDrops_async(outAsync__, iceP_instanceId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -607,7 +607,7 @@ namespace BattleIce {
             AMD_XmdsManager_helpRevivePlayer outAsync__ = new _AMD_XmdsManager_helpRevivePlayer(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).helpRevivePlayer_async(outAsync__, iceP_playerId, iceP_revivePlayerId, iceP_time, current__);
+                obj__.helpRevivePlayer_async(outAsync__, iceP_playerId, iceP_revivePlayerId, iceP_time, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -628,7 +628,7 @@ namespace BattleIce {
             AMD_XmdsManager_revivePlayer outAsync__ = new _AMD_XmdsManager_revivePlayer(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).revivePlayer_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.revivePlayer_async(outAsync__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -651,7 +651,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshSummonMount outAsync__ = new _AMD_XmdsManager_refreshSummonMount(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshSummonMount_async(outAsync__, iceP_playerId, iceP_time, iceP_isUp, current__);
+                obj__.refreshSummonMount_async(outAsync__, iceP_playerId, iceP_time, iceP_isUp, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -672,7 +672,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerBasicData outAsync__ = new _AMD_XmdsManager_refreshPlayerBasicData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerBasicData_async(outAsync__, iceP_playerId, iceP_basic, current__);
+                obj__.refreshPlayerBasicData_async(outAsync__, iceP_playerId, iceP_basic, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -693,7 +693,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerTeamData outAsync__ = new _AMD_XmdsManager_refreshPlayerTeamData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerTeamData_async(outAsync__, iceP_playerId, iceP_uuidList, current__);
+                obj__.refreshPlayerTeamData_async(outAsync__, iceP_playerId, iceP_uuidList, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -714,7 +714,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerRemainBagCountData outAsync__ = new _AMD_XmdsManager_refreshPlayerRemainBagCountData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerRemainBagCountData_async(outAsync__, iceP_playerId, iceP_remainCount, current__);
+                obj__.refreshPlayerRemainBagCountData_async(outAsync__, iceP_playerId, iceP_remainCount, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -735,7 +735,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerRemainTeamBagCountData outAsync__ = new _AMD_XmdsManager_refreshPlayerRemainTeamBagCountData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerRemainTeamBagCountData_async(outAsync__, iceP_playerId, iceP_remainCount, current__);
+                obj__.refreshPlayerRemainTeamBagCountData_async(outAsync__, iceP_playerId, iceP_remainCount, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -756,7 +756,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPetBaseInfoChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetBaseInfoChange(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPetBaseInfoChange_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.refreshPlayerPetBaseInfoChange_async(outAsync__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -779,7 +779,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPetDataChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetDataChange(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPetDataChange_async(outAsync__, iceP_playerId, iceP_type, iceP_data, current__);
+                obj__.refreshPlayerPetDataChange_async(outAsync__, iceP_playerId, iceP_type, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -800,7 +800,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerBattleEffect outAsync__ = new _AMD_XmdsManager_refreshPlayerBattleEffect(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerBattleEffect_async(outAsync__, iceP_playerId, iceP_effects, current__);
+                obj__.refreshPlayerBattleEffect_async(outAsync__, iceP_playerId, iceP_effects, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -825,7 +825,7 @@ namespace BattleIce {
             AMD_XmdsManager_addPlayerAtt outAsync__ = new _AMD_XmdsManager_addPlayerAtt(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).addPlayerAtt_async(outAsync__, iceP_playerId, iceP_notifyPlayerIds, iceP_key, iceP_value, current__);
+                obj__.addPlayerAtt_async(outAsync__, iceP_playerId, iceP_notifyPlayerIds, iceP_key, iceP_value, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -848,7 +848,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerSkill outAsync__ = new _AMD_XmdsManager_refreshPlayerSkill(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerSkill_async(outAsync__, iceP_playerId, iceP_operateID, iceP_skills, current__);
+                obj__.refreshPlayerSkill_async(outAsync__, iceP_playerId, iceP_operateID, iceP_skills, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -873,7 +873,7 @@ namespace BattleIce {
             AMD_XmdsManager_playerChangeSkill outAsync__ = new _AMD_XmdsManager_playerChangeSkill(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).playerChangeSkill_async(outAsync__, iceP_playerId, iceP_oldSkillID, iceP_newSkillID, iceP_data, current__);
+                obj__.playerChangeSkill_async(outAsync__, iceP_playerId, iceP_oldSkillID, iceP_newSkillID, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -894,7 +894,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerAvatar outAsync__ = new _AMD_XmdsManager_refreshPlayerAvatar(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerAvatar_async(outAsync__, iceP_playerId, iceP_avatars, current__);
+                obj__.refreshPlayerAvatar_async(outAsync__, iceP_playerId, iceP_avatars, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -913,7 +913,7 @@ namespace BattleIce {
             AMD_XmdsManager_getPlayerPKInfoData outAsync__ = new _AMD_XmdsManager_getPlayerPKInfoData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getPlayerPKInfoData_async(outAsync__, iceP_playerId, current__);
+                obj__.getPlayerPKInfoData_async(outAsync__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -932,7 +932,7 @@ namespace BattleIce {
             AMD_XmdsManager_getPlayerSkillCDTime outAsync__ = new _AMD_XmdsManager_getPlayerSkillCDTime(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getPlayerSkillCDTime_async(outAsync__, iceP_playerId, current__);
+                obj__.getPlayerSkillCDTime_async(outAsync__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -953,7 +953,7 @@ namespace BattleIce {
             AMD_XmdsManager_canTalkWithNpc outAsync__ = new _AMD_XmdsManager_canTalkWithNpc(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).canTalkWithNpc_async(outAsync__, iceP_playerId, iceP_npcId, current__);
+                obj__.canTalkWithNpc_async(outAsync__, iceP_playerId, iceP_npcId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -974,7 +974,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPropertyChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPropertyChange(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPropertyChange_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.refreshPlayerPropertyChange_async(outAsync__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -997,7 +997,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPKMode outAsync__ = new _AMD_XmdsManager_refreshPlayerPKMode(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPKMode_async(outAsync__, iceP_playerId, iceP_isLook, iceP_mode, current__);
+                obj__.refreshPlayerPKMode_async(outAsync__, iceP_playerId, iceP_isLook, iceP_mode, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1018,7 +1018,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPKValue outAsync__ = new _AMD_XmdsManager_refreshPlayerPKValue(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPKValue_async(outAsync__, iceP_playerId, iceP_value, current__);
+                obj__.refreshPlayerPKValue_async(outAsync__, iceP_playerId, iceP_value, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1039,7 +1039,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPKLevel outAsync__ = new _AMD_XmdsManager_refreshPlayerPKLevel(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPKLevel_async(outAsync__, iceP_playerId, iceP_level, current__);
+                obj__.refreshPlayerPKLevel_async(outAsync__, iceP_playerId, iceP_level, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1060,7 +1060,7 @@ namespace BattleIce {
             AMD_XmdsManager_onFinishPickItem outAsync__ = new _AMD_XmdsManager_onFinishPickItem(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).onFinishPickItem_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.onFinishPickItem_async(outAsync__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1083,7 +1083,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPetSkillChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetSkillChange(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPetSkillChange_async(outAsync__, iceP_playerId, iceP_operateID, iceP_skills, current__);
+                obj__.refreshPlayerPetSkillChange_async(outAsync__, iceP_playerId, iceP_operateID, iceP_skills, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1102,7 +1102,7 @@ namespace BattleIce {
             AMD_XmdsManager_canUseItem outAsync__ = new _AMD_XmdsManager_canUseItem(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).canUseItem_async(outAsync__, iceP_playerId, current__);
+                obj__.canUseItem_async(outAsync__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1129,7 +1129,7 @@ namespace BattleIce {
             AMD_XmdsManager_transferToPointPos outAsync__ = new _AMD_XmdsManager_transferToPointPos(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).transferToPointPos_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_point, iceP_setDirection, iceP_direction, current__);
+                obj__.transferToPointPos_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_point, iceP_setDirection, iceP_direction, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1150,7 +1150,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPetPropertyChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetPropertyChange(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPetPropertyChange_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.refreshPlayerPetPropertyChange_async(outAsync__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1169,7 +1169,7 @@ namespace BattleIce {
             AMD_XmdsManager_getPlayerPetData outAsync__ = new _AMD_XmdsManager_getPlayerPetData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getPlayerPetData_async(outAsync__, iceP_playerId, current__);
+                obj__.getPlayerPetData_async(outAsync__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1202,7 +1202,7 @@ namespace BattleIce {
             AMD_XmdsManager_triggrBattleFunction outAsync__ = new _AMD_XmdsManager_triggrBattleFunction(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).triggrBattleFunction_async(outAsync__, iceP_playerId, iceP_eventId, iceP_value1, iceP_valu2, iceP_valu3, iceP_valu4, iceP_value5, iceP_value6, current__);
+                obj__.triggrBattleFunction_async(outAsync__, iceP_playerId, iceP_eventId, iceP_value1, iceP_valu2, iceP_valu3, iceP_valu4, iceP_value5, iceP_value6, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1223,7 +1223,7 @@ namespace BattleIce {
             AMD_XmdsManager_addUnits outAsync__ = new _AMD_XmdsManager_addUnits(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).addUnits_async(outAsync__, iceP_instanceId, iceP_data, current__);
+                obj__.addUnits_async(outAsync__, iceP_instanceId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1244,7 +1244,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshPlayerPetFollowModeChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetFollowModeChange(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshPlayerPetFollowModeChange_async(outAsync__, iceP_playerId, iceP_mode, current__);
+                obj__.refreshPlayerPetFollowModeChange_async(outAsync__, iceP_playerId, iceP_mode, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1263,7 +1263,7 @@ namespace BattleIce {
             AMD_XmdsManager_playerReady outAsync__ = new _AMD_XmdsManager_playerReady(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).playerReady_async(outAsync__, iceP_playerId, current__);
+                obj__.playerReady_async(outAsync__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1284,7 +1284,7 @@ namespace BattleIce {
             AMD_XmdsManager_refreshTeamData outAsync__ = new _AMD_XmdsManager_refreshTeamData(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).refreshTeamData_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.refreshTeamData_async(outAsync__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1307,7 +1307,7 @@ namespace BattleIce {
             AMD_XmdsManager_autoBattle outAsync__ = new _AMD_XmdsManager_autoBattle(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).autoBattle_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_enable, current__);
+                obj__.autoBattle_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_enable, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1330,7 +1330,7 @@ namespace BattleIce {
             AMD_XmdsManager_getPlayerStatistic outAsync__ = new _AMD_XmdsManager_getPlayerStatistic(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getPlayerStatistic_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_flag, current__);
+                obj__.getPlayerStatistic_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_flag, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1349,7 +1349,7 @@ namespace BattleIce {
             AMD_XmdsManager_getInstanceStatistic outAsync__ = new _AMD_XmdsManager_getInstanceStatistic(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).getInstanceStatistic_async(outAsync__, iceP_instanceId, current__);
+                obj__.getInstanceStatistic_async(outAsync__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1372,7 +1372,7 @@ namespace BattleIce {
             AMD_XmdsManager_addUnit outAsync__ = new _AMD_XmdsManager_addUnit(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).addUnit_async(outAsync__, iceP_instanceId, iceP_unitTemplateID, iceP_data, current__);
+                obj__.addUnit_async(outAsync__, iceP_instanceId, iceP_unitTemplateID, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1393,7 +1393,7 @@ namespace BattleIce {
             AMD_XmdsManager_removeUnit outAsync__ = new _AMD_XmdsManager_removeUnit(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).removeUnit_async(outAsync__, iceP_instanceId, iceP_unitId, current__);
+                obj__.removeUnit_async(outAsync__, iceP_instanceId, iceP_unitId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1414,7 +1414,7 @@ namespace BattleIce {
             AMD_XmdsManager_removePointUnit outAsync__ = new _AMD_XmdsManager_removePointUnit(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).removePointUnit_async(outAsync__, iceP_instanceId, iceP_unitObjectId, current__);
+                obj__.removePointUnit_async(outAsync__, iceP_instanceId, iceP_unitObjectId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1435,7 +1435,7 @@ namespace BattleIce {
             AMD_XmdsManager_removeItem outAsync__ = new _AMD_XmdsManager_removeItem(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).removeItem_async(outAsync__, iceP_instanceId, iceP_itemId, current__);
+                obj__.removeItem_async(outAsync__, iceP_instanceId, iceP_itemId, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1460,7 +1460,7 @@ namespace BattleIce {
             AMD_XmdsManager_changePlayerState outAsync__ = new _AMD_XmdsManager_changePlayerState(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).changePlayerState_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_status, iceP_time, current__);
+                obj__.changePlayerState_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_status, iceP_time, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1483,7 +1483,7 @@ namespace BattleIce {
             AMD_XmdsManager_playerChuanGong outAsync__ = new _AMD_XmdsManager_playerChuanGong(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).playerChuanGong_async(outAsync__, iceP_instanceId, iceP_playerIdA, iceP_playerIdB, current__);
+                obj__.playerChuanGong_async(outAsync__, iceP_instanceId, iceP_playerIdA, iceP_playerIdB, current__);
             }
             catch(global::System.Exception ex__)
             {
@@ -1504,7 +1504,7 @@ namespace BattleIce {
             AMD_XmdsManager_mountainKingRefreshNotify outAsync__ = new _AMD_XmdsManager_mountainKingRefreshNotify(inS__);
             try
             {
-                ((XmdsManagerOperations_)obj__).mountainKingRefreshNotify_async(outAsync__, iceP_instanceId, iceP_data, current__);
+                obj__.mountainKingRefreshNotify_async(outAsync__, iceP_instanceId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {

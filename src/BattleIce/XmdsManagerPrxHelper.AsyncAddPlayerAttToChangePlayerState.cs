@@ -145,7 +145,7 @@ namespace BattleIce
 
         private void addUnit_completed__(Ice.AsyncResult r__, BattleIce.Callback_XmdsManager_addUnit cb__, Ice.ExceptionCallback excb__)
         {
-            int ret__ = default(int);
+            int ret__;
             try
             {
                 ret__ = end_addUnit(r__);
@@ -238,7 +238,7 @@ namespace BattleIce
 
         private void addUnits_completed__(Ice.AsyncResult r__, BattleIce.Callback_XmdsManager_addUnits cb__, Ice.ExceptionCallback excb__)
         {
-            int ret__ = default(int);
+            int ret__;
             try
             {
                 ret__ = end_addUnits(r__);
@@ -388,7 +388,7 @@ namespace BattleIce
 
         private void canTalkWithNpc_completed__(Ice.AsyncResult r__, BattleIce.Callback_XmdsManager_canTalkWithNpc cb__, Ice.ExceptionCallback excb__)
         {
-            string ret__ = default(string);
+            string ret__;
             try
             {
                 ret__ = end_canTalkWithNpc(r__);
@@ -480,7 +480,7 @@ namespace BattleIce
 
         private void canUseItem_completed__(Ice.AsyncResult r__, BattleIce.Callback_XmdsManager_canUseItem cb__, Ice.ExceptionCallback excb__)
         {
-            bool ret__ = default(bool);
+            bool ret__;
             try
             {
                 ret__ = end_canUseItem(r__);

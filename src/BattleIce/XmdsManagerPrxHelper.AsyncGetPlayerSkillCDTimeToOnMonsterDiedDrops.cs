@@ -59,7 +59,7 @@ namespace BattleIce
                                                                                                        bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__getPlayerSkillCDTime_name);
-            IceInternal.TwowayOutgoingAsync<Callback_XmdsManager_getPlayerSkillCDTime> result__ = getTwowayOutgoingAsync<Callback_XmdsManager_getPlayerSkillCDTime>(__getPlayerSkillCDTime_name, new IceInternal.ProxyTwowayCallback<Callback_XmdsManager_getPlayerSkillCDTime>(getPlayerSkillCDTime_completed__), cookie__);
+            IceInternal.TwowayOutgoingAsync<Callback_XmdsManager_getPlayerSkillCDTime> result__ = getTwowayOutgoingAsync<Callback_XmdsManager_getPlayerSkillCDTime>(__getPlayerSkillCDTime_name, getPlayerSkillCDTime_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
@@ -160,7 +160,7 @@ namespace BattleIce
                                  bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__getPlayerStatistic_name);
-            IceInternal.TwowayOutgoingAsync<Callback_XmdsManager_getPlayerStatistic> result__ = getTwowayOutgoingAsync<Callback_XmdsManager_getPlayerStatistic>(__getPlayerStatistic_name, new IceInternal.ProxyTwowayCallback<Callback_XmdsManager_getPlayerStatistic>(getPlayerStatistic_completed__), cookie__);
+            IceInternal.TwowayOutgoingAsync<Callback_XmdsManager_getPlayerStatistic> result__ = getTwowayOutgoingAsync<Callback_XmdsManager_getPlayerStatistic>(__getPlayerStatistic_name, getPlayerStatistic_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
@@ -263,7 +263,7 @@ namespace BattleIce
                                                                                           bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__getZoneRegions_name);
-            IceInternal.TwowayOutgoingAsync<Callback_XmdsManager_getZoneRegions> result__ = getTwowayOutgoingAsync<Callback_XmdsManager_getZoneRegions>(__getZoneRegions_name, new IceInternal.ProxyTwowayCallback<Callback_XmdsManager_getZoneRegions>(getZoneRegions_completed__), cookie__);
+            IceInternal.TwowayOutgoingAsync<Callback_XmdsManager_getZoneRegions> result__ = getTwowayOutgoingAsync<Callback_XmdsManager_getZoneRegions>(__getZoneRegions_name, getZoneRegions_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
@@ -363,7 +363,7 @@ namespace BattleIce
                                                                                                 bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__getZoneStaticData_name);
-            IceInternal.TwowayOutgoingAsync<Callback_XmdsManager_getZoneStaticData> result__ = getTwowayOutgoingAsync<Callback_XmdsManager_getZoneStaticData>(__getZoneStaticData_name, new IceInternal.ProxyTwowayCallback<Callback_XmdsManager_getZoneStaticData>(getZoneStaticData_completed__), cookie__);
+            IceInternal.TwowayOutgoingAsync<Callback_XmdsManager_getZoneStaticData> result__ = getTwowayOutgoingAsync<Callback_XmdsManager_getZoneStaticData>(__getZoneStaticData_name, getZoneStaticData_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
@@ -440,7 +440,7 @@ namespace BattleIce
         begin_helpRevivePlayer(string playerId, string revivePlayerId, int time, System.Collections.Generic.Dictionary<string, string> ctx__,
                                bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
-            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_helpRevivePlayer> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_helpRevivePlayer>(__helpRevivePlayer_name, new IceInternal.ProxyOnewayCallback<Callback_XmdsManager_helpRevivePlayer>(helpRevivePlayer_completed__), cookie__);
+            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_helpRevivePlayer> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_helpRevivePlayer>(__helpRevivePlayer_name, helpRevivePlayer_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
@@ -504,7 +504,7 @@ namespace BattleIce
         begin_mountainKingRefreshNotify(string instanceId, string data, System.Collections.Generic.Dictionary<string, string> ctx__,
                                         bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
-            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_mountainKingRefreshNotify> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_mountainKingRefreshNotify>(__mountainKingRefreshNotify_name, new IceInternal.ProxyOnewayCallback<Callback_XmdsManager_mountainKingRefreshNotify>(mountainKingRefreshNotify_completed__), cookie__);
+            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_mountainKingRefreshNotify> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_mountainKingRefreshNotify>(__mountainKingRefreshNotify_name, mountainKingRefreshNotify_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
@@ -567,7 +567,7 @@ namespace BattleIce
         begin_notifyBattleServer(string instanceId, string name, string data, System.Collections.Generic.Dictionary<string, string> ctx__,
                                  bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
-            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_notifyBattleServer> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_notifyBattleServer>(__notifyBattleServer_name, new IceInternal.ProxyOnewayCallback<Callback_XmdsManager_notifyBattleServer>(notifyBattleServer_completed__), cookie__);
+            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_notifyBattleServer> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_notifyBattleServer>(__notifyBattleServer_name, notifyBattleServer_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
@@ -631,7 +631,7 @@ namespace BattleIce
         begin_onFinishPickItem(string playerId, string data, System.Collections.Generic.Dictionary<string, string> ctx__,
                                bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
-            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_onFinishPickItem> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_onFinishPickItem>(__onFinishPickItem_name, new IceInternal.ProxyOnewayCallback<Callback_XmdsManager_onFinishPickItem>(onFinishPickItem_completed__), cookie__);
+            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_onFinishPickItem> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_onFinishPickItem>(__onFinishPickItem_name, onFinishPickItem_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
@@ -694,7 +694,7 @@ namespace BattleIce
         begin_onMonsterDiedDrops(string instanceId, string data, System.Collections.Generic.Dictionary<string, string> ctx__,
                                  bool explicitContext__, bool synchronous__, Ice.AsyncCallback cb__, object cookie__)
         {
-            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_onMonsterDiedDrops> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_onMonsterDiedDrops>(__onMonsterDiedDrops_name, new IceInternal.ProxyOnewayCallback<Callback_XmdsManager_onMonsterDiedDrops>(onMonsterDiedDrops_completed__), cookie__);
+            IceInternal.OnewayOutgoingAsync<Callback_XmdsManager_onMonsterDiedDrops> result__ = getOnewayOutgoingAsync<Callback_XmdsManager_onMonsterDiedDrops>(__onMonsterDiedDrops_name, onMonsterDiedDrops_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);

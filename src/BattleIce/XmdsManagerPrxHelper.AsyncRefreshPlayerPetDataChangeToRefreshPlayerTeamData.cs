@@ -56,7 +56,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
         checkAsyncTwowayOnly__(__refreshPlayerPetDataChange_name);
         IceInternal.TwowayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPetDataChange> result__ =
             getTwowayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPetDataChange>(__refreshPlayerPetDataChange_name,
-                new IceInternal.ProxyTwowayCallback<BattleIce.Callback_XmdsManager_refreshPlayerPetDataChange>(refreshPlayerPetDataChange_completed__), cookie__);
+                refreshPlayerPetDataChange_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);
@@ -131,7 +131,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
     {
         IceInternal.OnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPetFollowModeChange> result__ =
             getOnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPetFollowModeChange>(__refreshPlayerPetFollowModeChange_name,
-                new IceInternal.ProxyOnewayCallback<BattleIce.Callback_XmdsManager_refreshPlayerPetFollowModeChange>(refreshPlayerPetFollowModeChange_completed__), cookie__);
+                refreshPlayerPetFollowModeChange_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);
@@ -192,7 +192,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
     {
         IceInternal.OnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPetPropertyChange> result__ =
             getOnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPetPropertyChange>(__refreshPlayerPetPropertyChange_name,
-                new IceInternal.ProxyOnewayCallback<BattleIce.Callback_XmdsManager_refreshPlayerPetPropertyChange>(refreshPlayerPetPropertyChange_completed__), cookie__);
+                refreshPlayerPetPropertyChange_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);
@@ -253,7 +253,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
     {
         IceInternal.OnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPetSkillChange> result__ =
             getOnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPetSkillChange>(__refreshPlayerPetSkillChange_name,
-                new IceInternal.ProxyOnewayCallback<BattleIce.Callback_XmdsManager_refreshPlayerPetSkillChange>(refreshPlayerPetSkillChange_completed__), cookie__);
+                refreshPlayerPetSkillChange_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);
@@ -315,7 +315,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
     {
         IceInternal.OnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPropertyChange> result__ =
             getOnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerPropertyChange>(__refreshPlayerPropertyChange_name,
-                new IceInternal.ProxyOnewayCallback<BattleIce.Callback_XmdsManager_refreshPlayerPropertyChange>(refreshPlayerPropertyChange_completed__), cookie__);
+                refreshPlayerPropertyChange_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);
@@ -373,7 +373,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
     {
         IceInternal.OnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerRemainBagCountData> result__ =
             getOnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerRemainBagCountData>(__refreshPlayerRemainBagCountData_name,
-                new IceInternal.ProxyOnewayCallback<BattleIce.Callback_XmdsManager_refreshPlayerRemainBagCountData>(refreshPlayerRemainBagCountData_completed__), cookie__);
+                refreshPlayerRemainBagCountData_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);
@@ -431,7 +431,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
     {
         IceInternal.OnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerRemainTeamBagCountData> result__ =
             getOnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerRemainTeamBagCountData>(__refreshPlayerRemainTeamBagCountData_name,
-                new IceInternal.ProxyOnewayCallback<BattleIce.Callback_XmdsManager_refreshPlayerRemainTeamBagCountData>(refreshPlayerRemainTeamBagCountData_completed__), cookie__);
+                refreshPlayerRemainTeamBagCountData_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);
@@ -492,7 +492,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
     {
         IceInternal.OnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerSkill> result__ =
             getOnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerSkill>(__refreshPlayerSkill_name,
-                new IceInternal.ProxyOnewayCallback<BattleIce.Callback_XmdsManager_refreshPlayerSkill>(refreshPlayerSkill_completed__), cookie__);
+                refreshPlayerSkill_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);
@@ -551,7 +551,7 @@ public sealed partial class XmdsManagerPrxHelper : Ice.ObjectPrxHelperBase, Xmds
     {
         IceInternal.OnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerTeamData> result__ =
             getOnewayOutgoingAsync<BattleIce.Callback_XmdsManager_refreshPlayerTeamData>(__refreshPlayerTeamData_name,
-                new IceInternal.ProxyOnewayCallback<BattleIce.Callback_XmdsManager_refreshPlayerTeamData>(refreshPlayerTeamData_completed__), cookie__);
+                refreshPlayerTeamData_completed__, cookie__);
         if (cb__ != null)
         {
             result__.whenCompletedWithAsyncCallback(cb__);

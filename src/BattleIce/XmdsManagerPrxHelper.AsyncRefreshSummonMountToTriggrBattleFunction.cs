@@ -434,7 +434,7 @@ namespace BattleIce
 
         private void transferToPointPos_completed__(Ice.AsyncResult r__, Callback_XmdsManager_transferToPointPos cb__, Ice.ExceptionCallback excb__)
         {
-            bool ret__ = false;
+            bool ret__;
             try
             {
                 ret__ = end_transferToPointPos(r__);

@@ -90,7 +90,7 @@ namespace BattleIce
             string iceP_msg;
             iceP_msg = iS__.readString();
             inS__.endReadParams();
-            ((BattleIce.ZoneManagerCallbackOperations_)obj__).eventNotify(iceP_eventType, iceP_msg, current__);
+            obj__.eventNotify(iceP_eventType, iceP_msg, current__);
             // eventNotify returns nothing, so an empty reply is written before reporting success.
             inS__.writeEmptyParams__();
             return Ice.DispatchStatus.DispatchOK;

@@ -208,7 +208,7 @@ namespace BattleIce
             string iceP_srvUUID;
             iceP_srvUUID = iS__.readString();
             inS__.endReadParams();
-            int ret__ = ((BattleIce.ZoneManagerOperations_)obj__).setCallback(iceP_ident, iceP_srvUUID, current__);
+            int ret__ = obj__.setCallback(iceP_ident, iceP_srvUUID, current__);
             // The reply holds only the int result; endWriteParams__ is passed true, which marks
             // the call as having succeeded.
             inS__.startWriteParams__(Ice.FormatType.DefaultFormat).writeInt(ret__);
@@ -250,7 +250,7 @@ namespace BattleIce
             // waiting.
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).createZoneRequest_async(cb__, iceP_playerId, iceP_gameServerId, iceP_mapTemplateId, iceP_instanceId, iceP_force, iceP_data, current__);
+                obj__.createZoneRequest_async(cb__, iceP_playerId, iceP_gameServerId, iceP_mapTemplateId, iceP_instanceId, iceP_force, iceP_data, current__);
             }
             catch(System.Exception ex)
             {
@@ -272,7 +272,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_destroyZoneRequest cb__ = new _AMD_ZoneManager_destroyZoneRequest(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).destroyZoneRequest_async(cb__, iceP_instanceId, current__);
+                obj__.destroyZoneRequest_async(cb__, iceP_instanceId, current__);
             }
             catch(System.Exception ex)
             {
@@ -291,7 +291,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_clearAllPlayersRequest cb__ = new _AMD_ZoneManager_clearAllPlayersRequest(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).clearAllPlayersRequest_async(cb__, current__);
+                obj__.clearAllPlayersRequest_async(cb__, current__);
             }
             catch(System.Exception ex)
             {
@@ -310,7 +310,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_getAllPlayerCountRequest cb__ = new _AMD_ZoneManager_getAllPlayerCountRequest(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).getAllPlayerCountRequest_async(cb__, current__);
+                obj__.getAllPlayerCountRequest_async(cb__, current__);
             }
             catch(System.Exception ex)
             {
@@ -335,7 +335,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_playerEnterRequest cb__ = new _AMD_ZoneManager_playerEnterRequest(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).playerEnterRequest_async(cb__, iceP_playerId, iceP_instanceId, iceP_data, current__);
+                obj__.playerEnterRequest_async(cb__, iceP_playerId, iceP_instanceId, iceP_data, current__);
             }
             catch(System.Exception ex)
             {
@@ -360,7 +360,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_playerLeaveRequest cb__ = new _AMD_ZoneManager_playerLeaveRequest(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).playerLeaveRequest_async(cb__, iceP_playerId, iceP_instanceId, iceP_keepObject, current__);
+                obj__.playerLeaveRequest_async(cb__, iceP_playerId, iceP_instanceId, iceP_keepObject, current__);
             }
             catch(System.Exception ex)
             {
@@ -384,7 +384,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_playerNetStateChanged cb__ = new _AMD_ZoneManager_playerNetStateChanged(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).playerNetStateChanged_async(cb__, iceP_playerId, iceP_state, current__);
+                obj__.playerNetStateChanged_async(cb__, iceP_playerId, iceP_state, current__);
             }
             catch(System.Exception ex)
             {
@@ -404,7 +404,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_getServerState cb__ = new _AMD_ZoneManager_getServerState(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).getServerState_async(cb__, iceP_serverId, current__);
+                obj__.getServerState_async(cb__, iceP_serverId, current__);
             }
             catch(System.Exception ex)
             {
@@ -428,7 +428,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_registerGameServer cb__ = new _AMD_ZoneManager_registerGameServer(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).registerGameServer_async(cb__, iceP_serverid, iceP_crossid, current__);
+                obj__.registerGameServer_async(cb__, iceP_serverid, iceP_crossid, current__);
             }
             catch(System.Exception ex)
             {
@@ -451,7 +451,7 @@ namespace BattleIce
             BattleIce.AMD_ZoneManager_getUnitHP cb__ = new _AMD_ZoneManager_getUnitHP(inS__);
             try
             {
-                ((BattleIce.ZoneManagerOperations_)obj__).getUnitHP_async(cb__, iceP_instanceId, iceP_objectId, current__);
+                obj__.getUnitHP_async(cb__, iceP_instanceId, iceP_objectId, current__);
             }
             catch(System.Exception ex)
             {
