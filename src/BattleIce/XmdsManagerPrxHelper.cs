@@ -89,7 +89,7 @@ namespace BattleIce
 
         private int addUnit(string instanceId, int unitTemplateID, string data, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("addUnit");
+            this.checkTwowayOnly__(__addUnit_name);
             return this.end_addUnit(this.begin_addUnit(instanceId, unitTemplateID, data, context__, explicitCtx__, true, null, null));
         }
 
@@ -105,7 +105,7 @@ namespace BattleIce
 
         private int addUnits(string instanceId, string data, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("addUnits");
+            this.checkTwowayOnly__(__addUnits_name);
             return this.end_addUnits(this.begin_addUnits(instanceId, data, context__, explicitCtx__, true, null, null));
         }
 
@@ -136,7 +136,7 @@ namespace BattleIce
 
         private string canTalkWithNpc(string playerId, int npcId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("canTalkWithNpc");
+            this.checkTwowayOnly__(__canTalkWithNpc_name);
             return this.end_canTalkWithNpc(this.begin_canTalkWithNpc(playerId, npcId, context__, explicitCtx__, true, null, null));
         }
 
@@ -152,7 +152,7 @@ namespace BattleIce
 
         private bool canUseItem(string playerId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("canUseItem");
+            this.checkTwowayOnly__(__canUseItem_name);
             return this.end_canUseItem(this.begin_canUseItem(playerId, context__, explicitCtx__, true, null, null));
         }
 
@@ -183,7 +183,7 @@ namespace BattleIce
 
         private string getAllNpcInfo(string instanceId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getAllNpcInfo");
+            this.checkTwowayOnly__(__getAllNpcInfo_name);
             return this.end_getAllNpcInfo(this.begin_getAllNpcInfo(instanceId, context__, explicitCtx__, true, null, null));
         }
 
@@ -199,7 +199,7 @@ namespace BattleIce
 
         private string getAllPlayerUUID(Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getAllPlayerUUID");
+            this.checkTwowayOnly__(__getAllPlayerUUID_name);
             return this.end_getAllPlayerUUID(this.begin_getAllPlayerUUID(context__, explicitCtx__, true, null, null));
         }
 
@@ -215,7 +215,7 @@ namespace BattleIce
 
         private string getAllUnitInfo(string instanceId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getAllUnitInfo");
+            this.checkTwowayOnly__(__getAllUnitInfo_name);
             return this.end_getAllUnitInfo(this.begin_getAllUnitInfo(instanceId, context__, explicitCtx__, true, null, null));
         }
 
@@ -231,7 +231,7 @@ namespace BattleIce
 
         private string getBornPlace(string instanceId, int areaId, string pointId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getBornPlace");
+            this.checkTwowayOnly__(__getBornPlace_name);
             return this.end_getBornPlace(this.begin_getBornPlace(instanceId, areaId, pointId, context__, explicitCtx__, true, null, null));
         }
 
@@ -247,7 +247,7 @@ namespace BattleIce
 
         private string getInstanceStatistic(string instanceId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getInstanceStatistic");
+            this.checkTwowayOnly__(__getInstanceStatistic_name);
             return this.end_getInstanceStatistic(this.begin_getInstanceStatistic(instanceId, context__, explicitCtx__, true, null, null));
         }
 
@@ -263,7 +263,7 @@ namespace BattleIce
 
         private string getPlayerData(string playerId, bool changeArea, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getPlayerData");
+            this.checkTwowayOnly__(__getPlayerData_name);
             return this.end_getPlayerData(this.begin_getPlayerData(playerId, changeArea, context__, explicitCtx__, true, null, null));
         }
 
@@ -279,7 +279,7 @@ namespace BattleIce
 
         private string getPlayerPKInfoData(string playerId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getPlayerPKInfoData");
+            this.checkTwowayOnly__(__getPlayerPKInfoData_name);
             return this.end_getPlayerPKInfoData(this.begin_getPlayerPKInfoData(playerId, context__, explicitCtx__, true, null, null));
         }
 
@@ -295,7 +295,7 @@ namespace BattleIce
 
         private string getPlayerPetData(string playerId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getPlayerPetData");
+            this.checkTwowayOnly__(__getPlayerPetData_name);
             return this.end_getPlayerPetData(this.begin_getPlayerPetData(playerId, context__, explicitCtx__, true, null, null));
         }
 
@@ -311,7 +311,7 @@ namespace BattleIce
 
         private string getPlayerSkillCDTime(string playerId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getPlayerSkillCDTime");
+            this.checkTwowayOnly__(__getPlayerSkillCDTime_name);
             return this.end_getPlayerSkillCDTime(this.begin_getPlayerSkillCDTime(playerId, context__, explicitCtx__, true, null, null));
         }
 
@@ -327,7 +327,7 @@ namespace BattleIce
 
         private string getPlayerStatistic(string instanceId, string playerId, int flag, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getPlayerStatistic");
+            this.checkTwowayOnly__(__getPlayerStatistic_name);
             return this.end_getPlayerStatistic(this.begin_getPlayerStatistic(instanceId, playerId, flag, context__, explicitCtx__, true, null, null));
         }
 
@@ -343,7 +343,7 @@ namespace BattleIce
 
         private string getZoneRegions(string instanceId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getZoneRegions");
+            this.checkTwowayOnly__(__getZoneRegions_name);
             return this.end_getZoneRegions(this.begin_getZoneRegions(instanceId, context__, explicitCtx__, true, null, null));
         }
 
@@ -359,7 +359,7 @@ namespace BattleIce
 
         private string getZoneStaticData(string instanceId, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("getZoneStaticData");
+            this.checkTwowayOnly__(__getZoneStaticData_name);
             return this.end_getZoneStaticData(this.begin_getZoneStaticData(instanceId, context__, explicitCtx__, true, null, null));
         }
 
@@ -555,7 +555,7 @@ namespace BattleIce
 
         private int refreshPlayerPKMode(string playerId, bool isLook, int mode, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("refreshPlayerPKMode");
+            this.checkTwowayOnly__(__refreshPlayerPKMode_name);
             return this.end_refreshPlayerPKMode(this.begin_refreshPlayerPKMode(playerId, isLook, mode, context__, explicitCtx__, true, null, null));
         }
 
@@ -601,7 +601,7 @@ namespace BattleIce
 
         private int refreshPlayerPetDataChange(string playerId, int type, string data, Dictionary<string, string> context__, bool explicitCtx__)
         {
-            this.checkTwowayOnly__("refreshPlayerPetDataChange");
+            this.checkTwowayOnly__(__refreshPlayerPetDataChange_name);
             return this.end_refreshPlayerPetDataChange(this.begin_refreshPlayerPetDataChange(playerId, type, data, context__, explicitCtx__, true, null, null));
         }
 
