@@ -96,21 +96,21 @@ namespace BattleIce
         public virtual Ice.DispatchStatus
         ice_dispatch(Ice.Request request, Ice.DispatchInterceptorAsyncCallback cb)
         {
-            IceInternal.Incoming inS = (IceInternal.Incoming)request;
+            IceInternal.Incoming inc = (IceInternal.Incoming)request;
             if(cb != null)
             {
-                inS.push(cb);
+                inc.push(cb);
             }
             try
             {
-                inS.startOver();
-                return dispatch__(inS, inS.getCurrent());
+                inc.startOver();
+                return dispatch__(inc, inc.getCurrent());
             }
             finally
             {
                 if(cb != null)
                 {
-                    inS.pop();
+                    inc.pop();
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace BattleIce
         public virtual Ice.DispatchStatus
         dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
         {
-            int pos = global::System.Array.BinarySearch(_iceD_all, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
+            int pos = global::System.Array.BinarySearch(all__, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
             if(pos < 0)
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
@@ -248,7 +248,7 @@ namespace BattleIce
 
         #region Slice type-related members
 
-        private static string[] _iceD_all =
+        private static string[] all__ =
         {
             "ice_id",
             "ice_ids",
@@ -342,21 +342,21 @@ namespace BattleIce
         public virtual Ice.DispatchStatus
         ice_dispatch(Ice.Request request, Ice.DispatchInterceptorAsyncCallback cb)
         {
-            IceInternal.Incoming inS = (IceInternal.Incoming)request;
+            IceInternal.Incoming inc = (IceInternal.Incoming)request;
             if(cb != null)
             {
-                inS.push(cb);
+                inc.push(cb);
             }
             try
             {
-                inS.startOver();
-                return dispatch__(inS, inS.getCurrent());
+                inc.startOver();
+                return dispatch__(inc, inc.getCurrent());
             }
             finally
             {
                 if(cb != null)
                 {
-                    inS.pop();
+                    inc.pop();
                 }
             }
         }
@@ -372,7 +372,7 @@ namespace BattleIce
         public virtual Ice.DispatchStatus
         dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
         {
-            int pos = global::System.Array.BinarySearch(_iceD_all, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
+            int pos = global::System.Array.BinarySearch(all__, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
             if(pos < 0)
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
@@ -490,7 +490,7 @@ namespace BattleIce
 
         #region Slice type-related members
 
-        private static string[] _iceD_all =
+        private static string[] all__ =
         {
             "ice_id",
             "ice_ids",
@@ -580,21 +580,21 @@ namespace BattleIce
         public virtual Ice.DispatchStatus
         ice_dispatch(Ice.Request request, Ice.DispatchInterceptorAsyncCallback cb)
         {
-            IceInternal.Incoming inS = (IceInternal.Incoming)request;
+            IceInternal.Incoming inc = (IceInternal.Incoming)request;
             if(cb != null)
             {
-                inS.push(cb);
+                inc.push(cb);
             }
             try
             {
-                inS.startOver();
-                return dispatch__(inS, inS.getCurrent());
+                inc.startOver();
+                return dispatch__(inc, inc.getCurrent());
             }
             finally
             {
                 if(cb != null)
                 {
-                    inS.pop();
+                    inc.pop();
                 }
             }
         }
@@ -610,7 +610,7 @@ namespace BattleIce
         public virtual Ice.DispatchStatus
         dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
         {
-            int pos = global::System.Array.BinarySearch(_iceD_all, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
+            int pos = global::System.Array.BinarySearch(all__, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
             if(pos < 0)
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
@@ -726,7 +726,7 @@ namespace BattleIce
 
         #region Slice type-related members
 
-        private static string[] _iceD_all =
+        private static string[] all__ =
         {
             "ice_id",
             "ice_ids",
@@ -833,21 +833,21 @@ namespace BattleIce
         public virtual Ice.DispatchStatus
         ice_dispatch(Ice.Request request, Ice.DispatchInterceptorAsyncCallback cb)
         {
-            IceInternal.Incoming inS = (IceInternal.Incoming)request;
+            IceInternal.Incoming inc = (IceInternal.Incoming)request;
             if(cb != null)
             {
-                inS.push(cb);
+                inc.push(cb);
             }
             try
             {
-                inS.startOver();
-                return dispatch__(inS, inS.getCurrent());
+                inc.startOver();
+                return dispatch__(inc, inc.getCurrent());
             }
             finally
             {
                 if(cb != null)
                 {
-                    inS.pop();
+                    inc.pop();
                 }
             }
         }
@@ -863,7 +863,7 @@ namespace BattleIce
         public virtual Ice.DispatchStatus
         dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
         {
-            int pos = global::System.Array.BinarySearch(_iceD_all, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
+            int pos = global::System.Array.BinarySearch(all__, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
             if(pos < 0)
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
@@ -987,7 +987,7 @@ namespace BattleIce
 
         #region Slice type-related members
 
-        private static string[] _iceD_all =
+        private static string[] all__ =
         {
             "ice_id",
             "ice_ids",

@@ -424,14 +424,14 @@ namespace BattleIce {
             iceP_name = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_notifyBattleServer outAsync__ = new _AMD_XmdsManager_notifyBattleServer(inS__);
+            AMD_XmdsManager_notifyBattleServer cb__ = new _AMD_XmdsManager_notifyBattleServer(inS__);
             try
             {
-                obj__.notifyBattleServer_async(outAsync__, iceP_instanceId, iceP_name, iceP_data, current__);
+                obj__.notifyBattleServer_async(cb__, iceP_instanceId, iceP_name, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -443,14 +443,14 @@ namespace BattleIce {
             string iceP_instanceId;
             iceP_instanceId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getZoneStaticData outAsync__ = new _AMD_XmdsManager_getZoneStaticData(inS__);
+            AMD_XmdsManager_getZoneStaticData cb__ = new _AMD_XmdsManager_getZoneStaticData(inS__);
             try
             {
-                obj__.getZoneStaticData_async(outAsync__, iceP_instanceId, current__);
+                obj__.getZoneStaticData_async(cb__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -462,14 +462,14 @@ namespace BattleIce {
             string iceP_instanceId;
             iceP_instanceId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getZoneRegions outAsync__ = new _AMD_XmdsManager_getZoneRegions(inS__);
+            AMD_XmdsManager_getZoneRegions cb__ = new _AMD_XmdsManager_getZoneRegions(inS__);
             try
             {
-                obj__.getZoneRegions_async(outAsync__, iceP_instanceId, current__);
+                obj__.getZoneRegions_async(cb__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -485,14 +485,14 @@ namespace BattleIce {
             iceP_areaId = is__.readInt();
             iceP_pointId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getBornPlace outAsync__ = new _AMD_XmdsManager_getBornPlace(inS__);
+            AMD_XmdsManager_getBornPlace cb__ = new _AMD_XmdsManager_getBornPlace(inS__);
             try
             {
-                obj__.getBornPlace_async(outAsync__, iceP_instanceId, iceP_areaId, iceP_pointId, current__);
+                obj__.getBornPlace_async(cb__, iceP_instanceId, iceP_areaId, iceP_pointId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -504,14 +504,14 @@ namespace BattleIce {
             string iceP_instanceId;
             iceP_instanceId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getAllUnitInfo outAsync__ = new _AMD_XmdsManager_getAllUnitInfo(inS__);
+            AMD_XmdsManager_getAllUnitInfo cb__ = new _AMD_XmdsManager_getAllUnitInfo(inS__);
             try
             {
-                obj__.getAllUnitInfo_async(outAsync__, iceP_instanceId, current__);
+                obj__.getAllUnitInfo_async(cb__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -523,14 +523,14 @@ namespace BattleIce {
             string iceP_instanceId;
             iceP_instanceId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getAllNpcInfo outAsync__ = new _AMD_XmdsManager_getAllNpcInfo(inS__);
+            AMD_XmdsManager_getAllNpcInfo cb__ = new _AMD_XmdsManager_getAllNpcInfo(inS__);
             try
             {
-                obj__.getAllNpcInfo_async(outAsync__, iceP_instanceId, current__);
+                obj__.getAllNpcInfo_async(cb__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -539,14 +539,14 @@ namespace BattleIce {
         {
             Ice.ObjectImpl.checkMode__(Ice.OperationMode.Normal, current__.mode);
             inS__.readEmptyParams();
-            AMD_XmdsManager_getAllPlayerUUID outAsync__ = new _AMD_XmdsManager_getAllPlayerUUID(inS__);
+            AMD_XmdsManager_getAllPlayerUUID cb__ = new _AMD_XmdsManager_getAllPlayerUUID(inS__);
             try
             {
-                obj__.getAllPlayerUUID_async(outAsync__, current__);
+                obj__.getAllPlayerUUID_async(cb__, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -560,14 +560,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_changeArea = is__.readBool();
             inS__.endReadParams();
-            AMD_XmdsManager_getPlayerData outAsync__ = new _AMD_XmdsManager_getPlayerData(inS__);
+            AMD_XmdsManager_getPlayerData cb__ = new _AMD_XmdsManager_getPlayerData(inS__);
             try
             {
-                obj__.getPlayerData_async(outAsync__, iceP_playerId, iceP_changeArea, current__);
+                obj__.getPlayerData_async(cb__, iceP_playerId, iceP_changeArea, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -581,14 +581,14 @@ namespace BattleIce {
             iceP_instanceId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_onMonsterDiedDrops outAsync__ = new _AMD_XmdsManager_onMonsterDiedDrops(inS__);
+            AMD_XmdsManager_onMonsterDiedDrops cb__ = new _AMD_XmdsManager_onMonsterDiedDrops(inS__);
             try
             {
-                obj__.onMonsterDiedDrops_async(outAsync__, iceP_instanceId, iceP_data, current__);
+                obj__.onMonsterDiedDrops_async(cb__, iceP_instanceId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -604,14 +604,14 @@ namespace BattleIce {
             iceP_revivePlayerId = is__.readString();
             iceP_time = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_helpRevivePlayer outAsync__ = new _AMD_XmdsManager_helpRevivePlayer(inS__);
+            AMD_XmdsManager_helpRevivePlayer cb__ = new _AMD_XmdsManager_helpRevivePlayer(inS__);
             try
             {
-                obj__.helpRevivePlayer_async(outAsync__, iceP_playerId, iceP_revivePlayerId, iceP_time, current__);
+                obj__.helpRevivePlayer_async(cb__, iceP_playerId, iceP_revivePlayerId, iceP_time, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -625,14 +625,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_revivePlayer outAsync__ = new _AMD_XmdsManager_revivePlayer(inS__);
+            AMD_XmdsManager_revivePlayer cb__ = new _AMD_XmdsManager_revivePlayer(inS__);
             try
             {
-                obj__.revivePlayer_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.revivePlayer_async(cb__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -648,14 +648,14 @@ namespace BattleIce {
             iceP_time = is__.readInt();
             iceP_isUp = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshSummonMount outAsync__ = new _AMD_XmdsManager_refreshSummonMount(inS__);
+            AMD_XmdsManager_refreshSummonMount cb__ = new _AMD_XmdsManager_refreshSummonMount(inS__);
             try
             {
-                obj__.refreshSummonMount_async(outAsync__, iceP_playerId, iceP_time, iceP_isUp, current__);
+                obj__.refreshSummonMount_async(cb__, iceP_playerId, iceP_time, iceP_isUp, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -669,14 +669,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_basic = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerBasicData outAsync__ = new _AMD_XmdsManager_refreshPlayerBasicData(inS__);
+            AMD_XmdsManager_refreshPlayerBasicData cb__ = new _AMD_XmdsManager_refreshPlayerBasicData(inS__);
             try
             {
-                obj__.refreshPlayerBasicData_async(outAsync__, iceP_playerId, iceP_basic, current__);
+                obj__.refreshPlayerBasicData_async(cb__, iceP_playerId, iceP_basic, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -690,14 +690,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_uuidList = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerTeamData outAsync__ = new _AMD_XmdsManager_refreshPlayerTeamData(inS__);
+            AMD_XmdsManager_refreshPlayerTeamData cb__ = new _AMD_XmdsManager_refreshPlayerTeamData(inS__);
             try
             {
-                obj__.refreshPlayerTeamData_async(outAsync__, iceP_playerId, iceP_uuidList, current__);
+                obj__.refreshPlayerTeamData_async(cb__, iceP_playerId, iceP_uuidList, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -711,14 +711,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_remainCount = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerRemainBagCountData outAsync__ = new _AMD_XmdsManager_refreshPlayerRemainBagCountData(inS__);
+            AMD_XmdsManager_refreshPlayerRemainBagCountData cb__ = new _AMD_XmdsManager_refreshPlayerRemainBagCountData(inS__);
             try
             {
-                obj__.refreshPlayerRemainBagCountData_async(outAsync__, iceP_playerId, iceP_remainCount, current__);
+                obj__.refreshPlayerRemainBagCountData_async(cb__, iceP_playerId, iceP_remainCount, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -732,14 +732,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_remainCount = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerRemainTeamBagCountData outAsync__ = new _AMD_XmdsManager_refreshPlayerRemainTeamBagCountData(inS__);
+            AMD_XmdsManager_refreshPlayerRemainTeamBagCountData cb__ = new _AMD_XmdsManager_refreshPlayerRemainTeamBagCountData(inS__);
             try
             {
-                obj__.refreshPlayerRemainTeamBagCountData_async(outAsync__, iceP_playerId, iceP_remainCount, current__);
+                obj__.refreshPlayerRemainTeamBagCountData_async(cb__, iceP_playerId, iceP_remainCount, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -753,14 +753,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPetBaseInfoChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetBaseInfoChange(inS__);
+            AMD_XmdsManager_refreshPlayerPetBaseInfoChange cb__ = new _AMD_XmdsManager_refreshPlayerPetBaseInfoChange(inS__);
             try
             {
-                obj__.refreshPlayerPetBaseInfoChange_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.refreshPlayerPetBaseInfoChange_async(cb__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -776,14 +776,14 @@ namespace BattleIce {
             iceP_type = is__.readInt();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPetDataChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetDataChange(inS__);
+            AMD_XmdsManager_refreshPlayerPetDataChange cb__ = new _AMD_XmdsManager_refreshPlayerPetDataChange(inS__);
             try
             {
-                obj__.refreshPlayerPetDataChange_async(outAsync__, iceP_playerId, iceP_type, iceP_data, current__);
+                obj__.refreshPlayerPetDataChange_async(cb__, iceP_playerId, iceP_type, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -797,14 +797,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_effects = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerBattleEffect outAsync__ = new _AMD_XmdsManager_refreshPlayerBattleEffect(inS__);
+            AMD_XmdsManager_refreshPlayerBattleEffect cb__ = new _AMD_XmdsManager_refreshPlayerBattleEffect(inS__);
             try
             {
-                obj__.refreshPlayerBattleEffect_async(outAsync__, iceP_playerId, iceP_effects, current__);
+                obj__.refreshPlayerBattleEffect_async(cb__, iceP_playerId, iceP_effects, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -822,14 +822,14 @@ namespace BattleIce {
             iceP_key = is__.readString();
             iceP_value = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_addPlayerAtt outAsync__ = new _AMD_XmdsManager_addPlayerAtt(inS__);
+            AMD_XmdsManager_addPlayerAtt cb__ = new _AMD_XmdsManager_addPlayerAtt(inS__);
             try
             {
-                obj__.addPlayerAtt_async(outAsync__, iceP_playerId, iceP_notifyPlayerIds, iceP_key, iceP_value, current__);
+                obj__.addPlayerAtt_async(cb__, iceP_playerId, iceP_notifyPlayerIds, iceP_key, iceP_value, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -845,14 +845,14 @@ namespace BattleIce {
             iceP_operateID = is__.readInt();
             iceP_skills = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerSkill outAsync__ = new _AMD_XmdsManager_refreshPlayerSkill(inS__);
+            AMD_XmdsManager_refreshPlayerSkill cb__ = new _AMD_XmdsManager_refreshPlayerSkill(inS__);
             try
             {
-                obj__.refreshPlayerSkill_async(outAsync__, iceP_playerId, iceP_operateID, iceP_skills, current__);
+                obj__.refreshPlayerSkill_async(cb__, iceP_playerId, iceP_operateID, iceP_skills, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -870,14 +870,14 @@ namespace BattleIce {
             iceP_newSkillID = is__.readInt();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_playerChangeSkill outAsync__ = new _AMD_XmdsManager_playerChangeSkill(inS__);
+            AMD_XmdsManager_playerChangeSkill cb__ = new _AMD_XmdsManager_playerChangeSkill(inS__);
             try
             {
-                obj__.playerChangeSkill_async(outAsync__, iceP_playerId, iceP_oldSkillID, iceP_newSkillID, iceP_data, current__);
+                obj__.playerChangeSkill_async(cb__, iceP_playerId, iceP_oldSkillID, iceP_newSkillID, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -891,14 +891,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_avatars = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerAvatar outAsync__ = new _AMD_XmdsManager_refreshPlayerAvatar(inS__);
+            AMD_XmdsManager_refreshPlayerAvatar cb__ = new _AMD_XmdsManager_refreshPlayerAvatar(inS__);
             try
             {
-                obj__.refreshPlayerAvatar_async(outAsync__, iceP_playerId, iceP_avatars, current__);
+                obj__.refreshPlayerAvatar_async(cb__, iceP_playerId, iceP_avatars, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -910,14 +910,14 @@ namespace BattleIce {
             string iceP_playerId;
             iceP_playerId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getPlayerPKInfoData outAsync__ = new _AMD_XmdsManager_getPlayerPKInfoData(inS__);
+            AMD_XmdsManager_getPlayerPKInfoData cb__ = new _AMD_XmdsManager_getPlayerPKInfoData(inS__);
             try
             {
-                obj__.getPlayerPKInfoData_async(outAsync__, iceP_playerId, current__);
+                obj__.getPlayerPKInfoData_async(cb__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -929,14 +929,14 @@ namespace BattleIce {
             string iceP_playerId;
             iceP_playerId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getPlayerSkillCDTime outAsync__ = new _AMD_XmdsManager_getPlayerSkillCDTime(inS__);
+            AMD_XmdsManager_getPlayerSkillCDTime cb__ = new _AMD_XmdsManager_getPlayerSkillCDTime(inS__);
             try
             {
-                obj__.getPlayerSkillCDTime_async(outAsync__, iceP_playerId, current__);
+                obj__.getPlayerSkillCDTime_async(cb__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -950,14 +950,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_npcId = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_canTalkWithNpc outAsync__ = new _AMD_XmdsManager_canTalkWithNpc(inS__);
+            AMD_XmdsManager_canTalkWithNpc cb__ = new _AMD_XmdsManager_canTalkWithNpc(inS__);
             try
             {
-                obj__.canTalkWithNpc_async(outAsync__, iceP_playerId, iceP_npcId, current__);
+                obj__.canTalkWithNpc_async(cb__, iceP_playerId, iceP_npcId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -971,14 +971,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPropertyChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPropertyChange(inS__);
+            AMD_XmdsManager_refreshPlayerPropertyChange cb__ = new _AMD_XmdsManager_refreshPlayerPropertyChange(inS__);
             try
             {
-                obj__.refreshPlayerPropertyChange_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.refreshPlayerPropertyChange_async(cb__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -994,14 +994,14 @@ namespace BattleIce {
             iceP_isLook = is__.readBool();
             iceP_mode = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPKMode outAsync__ = new _AMD_XmdsManager_refreshPlayerPKMode(inS__);
+            AMD_XmdsManager_refreshPlayerPKMode cb__ = new _AMD_XmdsManager_refreshPlayerPKMode(inS__);
             try
             {
-                obj__.refreshPlayerPKMode_async(outAsync__, iceP_playerId, iceP_isLook, iceP_mode, current__);
+                obj__.refreshPlayerPKMode_async(cb__, iceP_playerId, iceP_isLook, iceP_mode, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1015,14 +1015,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_value = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPKValue outAsync__ = new _AMD_XmdsManager_refreshPlayerPKValue(inS__);
+            AMD_XmdsManager_refreshPlayerPKValue cb__ = new _AMD_XmdsManager_refreshPlayerPKValue(inS__);
             try
             {
-                obj__.refreshPlayerPKValue_async(outAsync__, iceP_playerId, iceP_value, current__);
+                obj__.refreshPlayerPKValue_async(cb__, iceP_playerId, iceP_value, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1036,14 +1036,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_level = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPKLevel outAsync__ = new _AMD_XmdsManager_refreshPlayerPKLevel(inS__);
+            AMD_XmdsManager_refreshPlayerPKLevel cb__ = new _AMD_XmdsManager_refreshPlayerPKLevel(inS__);
             try
             {
-                obj__.refreshPlayerPKLevel_async(outAsync__, iceP_playerId, iceP_level, current__);
+                obj__.refreshPlayerPKLevel_async(cb__, iceP_playerId, iceP_level, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1057,14 +1057,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_onFinishPickItem outAsync__ = new _AMD_XmdsManager_onFinishPickItem(inS__);
+            AMD_XmdsManager_onFinishPickItem cb__ = new _AMD_XmdsManager_onFinishPickItem(inS__);
             try
             {
-                obj__.onFinishPickItem_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.onFinishPickItem_async(cb__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1080,14 +1080,14 @@ namespace BattleIce {
             iceP_operateID = is__.readInt();
             iceP_skills = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPetSkillChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetSkillChange(inS__);
+            AMD_XmdsManager_refreshPlayerPetSkillChange cb__ = new _AMD_XmdsManager_refreshPlayerPetSkillChange(inS__);
             try
             {
-                obj__.refreshPlayerPetSkillChange_async(outAsync__, iceP_playerId, iceP_operateID, iceP_skills, current__);
+                obj__.refreshPlayerPetSkillChange_async(cb__, iceP_playerId, iceP_operateID, iceP_skills, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1099,14 +1099,14 @@ namespace BattleIce {
             string iceP_playerId;
             iceP_playerId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_canUseItem outAsync__ = new _AMD_XmdsManager_canUseItem(inS__);
+            AMD_XmdsManager_canUseItem cb__ = new _AMD_XmdsManager_canUseItem(inS__);
             try
             {
-                obj__.canUseItem_async(outAsync__, iceP_playerId, current__);
+                obj__.canUseItem_async(cb__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1126,14 +1126,14 @@ namespace BattleIce {
             iceP_setDirection = is__.readBool();
             iceP_direction = is__.readFloat();
             inS__.endReadParams();
-            AMD_XmdsManager_transferToPointPos outAsync__ = new _AMD_XmdsManager_transferToPointPos(inS__);
+            AMD_XmdsManager_transferToPointPos cb__ = new _AMD_XmdsManager_transferToPointPos(inS__);
             try
             {
-                obj__.transferToPointPos_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_point, iceP_setDirection, iceP_direction, current__);
+                obj__.transferToPointPos_async(cb__, iceP_instanceId, iceP_playerId, iceP_point, iceP_setDirection, iceP_direction, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1147,14 +1147,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPetPropertyChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetPropertyChange(inS__);
+            AMD_XmdsManager_refreshPlayerPetPropertyChange cb__ = new _AMD_XmdsManager_refreshPlayerPetPropertyChange(inS__);
             try
             {
-                obj__.refreshPlayerPetPropertyChange_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.refreshPlayerPetPropertyChange_async(cb__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1166,14 +1166,14 @@ namespace BattleIce {
             string iceP_playerId;
             iceP_playerId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getPlayerPetData outAsync__ = new _AMD_XmdsManager_getPlayerPetData(inS__);
+            AMD_XmdsManager_getPlayerPetData cb__ = new _AMD_XmdsManager_getPlayerPetData(inS__);
             try
             {
-                obj__.getPlayerPetData_async(outAsync__, iceP_playerId, current__);
+                obj__.getPlayerPetData_async(cb__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1199,14 +1199,14 @@ namespace BattleIce {
             iceP_value5 = is__.readInt();
             iceP_value6 = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_triggrBattleFunction outAsync__ = new _AMD_XmdsManager_triggrBattleFunction(inS__);
+            AMD_XmdsManager_triggrBattleFunction cb__ = new _AMD_XmdsManager_triggrBattleFunction(inS__);
             try
             {
-                obj__.triggrBattleFunction_async(outAsync__, iceP_playerId, iceP_eventId, iceP_value1, iceP_valu2, iceP_valu3, iceP_valu4, iceP_value5, iceP_value6, current__);
+                obj__.triggrBattleFunction_async(cb__, iceP_playerId, iceP_eventId, iceP_value1, iceP_valu2, iceP_valu3, iceP_valu4, iceP_value5, iceP_value6, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1220,14 +1220,14 @@ namespace BattleIce {
             iceP_instanceId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_addUnits outAsync__ = new _AMD_XmdsManager_addUnits(inS__);
+            AMD_XmdsManager_addUnits cb__ = new _AMD_XmdsManager_addUnits(inS__);
             try
             {
-                obj__.addUnits_async(outAsync__, iceP_instanceId, iceP_data, current__);
+                obj__.addUnits_async(cb__, iceP_instanceId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1241,14 +1241,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_mode = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshPlayerPetFollowModeChange outAsync__ = new _AMD_XmdsManager_refreshPlayerPetFollowModeChange(inS__);
+            AMD_XmdsManager_refreshPlayerPetFollowModeChange cb__ = new _AMD_XmdsManager_refreshPlayerPetFollowModeChange(inS__);
             try
             {
-                obj__.refreshPlayerPetFollowModeChange_async(outAsync__, iceP_playerId, iceP_mode, current__);
+                obj__.refreshPlayerPetFollowModeChange_async(cb__, iceP_playerId, iceP_mode, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1260,14 +1260,14 @@ namespace BattleIce {
             string iceP_playerId;
             iceP_playerId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_playerReady outAsync__ = new _AMD_XmdsManager_playerReady(inS__);
+            AMD_XmdsManager_playerReady cb__ = new _AMD_XmdsManager_playerReady(inS__);
             try
             {
-                obj__.playerReady_async(outAsync__, iceP_playerId, current__);
+                obj__.playerReady_async(cb__, iceP_playerId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1281,14 +1281,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_refreshTeamData outAsync__ = new _AMD_XmdsManager_refreshTeamData(inS__);
+            AMD_XmdsManager_refreshTeamData cb__ = new _AMD_XmdsManager_refreshTeamData(inS__);
             try
             {
-                obj__.refreshTeamData_async(outAsync__, iceP_playerId, iceP_data, current__);
+                obj__.refreshTeamData_async(cb__, iceP_playerId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1304,14 +1304,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_enable = is__.readBool();
             inS__.endReadParams();
-            AMD_XmdsManager_autoBattle outAsync__ = new _AMD_XmdsManager_autoBattle(inS__);
+            AMD_XmdsManager_autoBattle cb__ = new _AMD_XmdsManager_autoBattle(inS__);
             try
             {
-                obj__.autoBattle_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_enable, current__);
+                obj__.autoBattle_async(cb__, iceP_instanceId, iceP_playerId, iceP_enable, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1327,14 +1327,14 @@ namespace BattleIce {
             iceP_playerId = is__.readString();
             iceP_flag = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_getPlayerStatistic outAsync__ = new _AMD_XmdsManager_getPlayerStatistic(inS__);
+            AMD_XmdsManager_getPlayerStatistic cb__ = new _AMD_XmdsManager_getPlayerStatistic(inS__);
             try
             {
-                obj__.getPlayerStatistic_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_flag, current__);
+                obj__.getPlayerStatistic_async(cb__, iceP_instanceId, iceP_playerId, iceP_flag, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1346,14 +1346,14 @@ namespace BattleIce {
             string iceP_instanceId;
             iceP_instanceId = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_getInstanceStatistic outAsync__ = new _AMD_XmdsManager_getInstanceStatistic(inS__);
+            AMD_XmdsManager_getInstanceStatistic cb__ = new _AMD_XmdsManager_getInstanceStatistic(inS__);
             try
             {
-                obj__.getInstanceStatistic_async(outAsync__, iceP_instanceId, current__);
+                obj__.getInstanceStatistic_async(cb__, iceP_instanceId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1369,14 +1369,14 @@ namespace BattleIce {
             iceP_unitTemplateID = is__.readInt();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_addUnit outAsync__ = new _AMD_XmdsManager_addUnit(inS__);
+            AMD_XmdsManager_addUnit cb__ = new _AMD_XmdsManager_addUnit(inS__);
             try
             {
-                obj__.addUnit_async(outAsync__, iceP_instanceId, iceP_unitTemplateID, iceP_data, current__);
+                obj__.addUnit_async(cb__, iceP_instanceId, iceP_unitTemplateID, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1390,14 +1390,14 @@ namespace BattleIce {
             iceP_instanceId = is__.readString();
             iceP_unitId = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_removeUnit outAsync__ = new _AMD_XmdsManager_removeUnit(inS__);
+            AMD_XmdsManager_removeUnit cb__ = new _AMD_XmdsManager_removeUnit(inS__);
             try
             {
-                obj__.removeUnit_async(outAsync__, iceP_instanceId, iceP_unitId, current__);
+                obj__.removeUnit_async(cb__, iceP_instanceId, iceP_unitId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1411,14 +1411,14 @@ namespace BattleIce {
             iceP_instanceId = is__.readString();
             iceP_unitObjectId = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_removePointUnit outAsync__ = new _AMD_XmdsManager_removePointUnit(inS__);
+            AMD_XmdsManager_removePointUnit cb__ = new _AMD_XmdsManager_removePointUnit(inS__);
             try
             {
-                obj__.removePointUnit_async(outAsync__, iceP_instanceId, iceP_unitObjectId, current__);
+                obj__.removePointUnit_async(cb__, iceP_instanceId, iceP_unitObjectId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1432,14 +1432,14 @@ namespace BattleIce {
             iceP_instanceId = is__.readString();
             iceP_itemId = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_removeItem outAsync__ = new _AMD_XmdsManager_removeItem(inS__);
+            AMD_XmdsManager_removeItem cb__ = new _AMD_XmdsManager_removeItem(inS__);
             try
             {
-                obj__.removeItem_async(outAsync__, iceP_instanceId, iceP_itemId, current__);
+                obj__.removeItem_async(cb__, iceP_instanceId, iceP_itemId, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1457,14 +1457,14 @@ namespace BattleIce {
             iceP_status = is__.readByte();
             iceP_time = is__.readInt();
             inS__.endReadParams();
-            AMD_XmdsManager_changePlayerState outAsync__ = new _AMD_XmdsManager_changePlayerState(inS__);
+            AMD_XmdsManager_changePlayerState cb__ = new _AMD_XmdsManager_changePlayerState(inS__);
             try
             {
-                obj__.changePlayerState_async(outAsync__, iceP_instanceId, iceP_playerId, iceP_status, iceP_time, current__);
+                obj__.changePlayerState_async(cb__, iceP_instanceId, iceP_playerId, iceP_status, iceP_time, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1480,14 +1480,14 @@ namespace BattleIce {
             iceP_playerIdA = is__.readString();
             iceP_playerIdB = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_playerChuanGong outAsync__ = new _AMD_XmdsManager_playerChuanGong(inS__);
+            AMD_XmdsManager_playerChuanGong cb__ = new _AMD_XmdsManager_playerChuanGong(inS__);
             try
             {
-                obj__.playerChuanGong_async(outAsync__, iceP_instanceId, iceP_playerIdA, iceP_playerIdB, current__);
+                obj__.playerChuanGong_async(cb__, iceP_instanceId, iceP_playerIdA, iceP_playerIdB, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }
@@ -1501,14 +1501,14 @@ namespace BattleIce {
             iceP_instanceId = is__.readString();
             iceP_data = is__.readString();
             inS__.endReadParams();
-            AMD_XmdsManager_mountainKingRefreshNotify outAsync__ = new _AMD_XmdsManager_mountainKingRefreshNotify(inS__);
+            AMD_XmdsManager_mountainKingRefreshNotify cb__ = new _AMD_XmdsManager_mountainKingRefreshNotify(inS__);
             try
             {
-                obj__.mountainKingRefreshNotify_async(outAsync__, iceP_instanceId, iceP_data, current__);
+                obj__.mountainKingRefreshNotify_async(cb__, iceP_instanceId, iceP_data, current__);
             }
             catch(global::System.Exception ex__)
             {
-                outAsync__.ice_exception(ex__);
+                cb__.ice_exception(ex__);
             }
             return Ice.DispatchStatus.DispatchAsync;
         }

@@ -82,13 +82,13 @@ namespace BattleIce
         {
             // Checks the call's declared mode against Normal before any argument is read.
             checkMode__(Ice.OperationMode.Normal, current__.mode);
-            IceInternal.BasicStream iS__ = inS__.startReadParams();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
             string iceP_eventType;
             // Strings come off the stream in the order the caller wrote them, eventType first and
             // then msg; swapping the reads would swap the values.
-            iceP_eventType = iS__.readString();
+            iceP_eventType = is__.readString();
             string iceP_msg;
-            iceP_msg = iS__.readString();
+            iceP_msg = is__.readString();
             inS__.endReadParams();
             obj__.eventNotify(iceP_eventType, iceP_msg, current__);
             // eventNotify returns nothing, so an empty reply is written before reporting success.

@@ -200,13 +200,13 @@ namespace BattleIce
         public static Ice.DispatchStatus setCallback___(BattleIce.ZoneManager obj__, IceInternal.Incoming inS__, Ice.Current current__)
         {
             checkMode__(Ice.OperationMode.Normal, current__.mode);
-            IceInternal.BasicStream iS__ = inS__.startReadParams();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
             Ice.Identity iceP_ident = null;
             // Identity.read__ is given null and builds a new Identity from the stream; the result
             // is assigned back, so the null starting value is never used.
-            iceP_ident = Ice.Identity.read__(iS__, iceP_ident);
+            iceP_ident = Ice.Identity.read__(is__, iceP_ident);
             string iceP_srvUUID;
-            iceP_srvUUID = iS__.readString();
+            iceP_srvUUID = is__.readString();
             inS__.endReadParams();
             int ret__ = obj__.setCallback(iceP_ident, iceP_srvUUID, current__);
             // The reply holds only the int result; endWriteParams__ is passed true, which marks
@@ -225,22 +225,22 @@ namespace BattleIce
         {
             // Checks the call's declared mode against Normal before the argument stream is opened.
             checkMode__(Ice.OperationMode.Normal, current__.mode);
-            IceInternal.BasicStream iS__ = inS__.startReadParams();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
             string iceP_playerId;
-            iceP_playerId = iS__.readString();
+            iceP_playerId = is__.readString();
             string iceP_gameServerId;
-            iceP_gameServerId = iS__.readString();
+            iceP_gameServerId = is__.readString();
             int iceP_mapTemplateId;
             // Strings, the int and the bool are read one after another with no field tags, so the
             // read order and types must match exactly what the client marshalled; reading
             // mapTemplateId before gameServerId would misparse every later field.
-            iceP_mapTemplateId = iS__.readInt();
+            iceP_mapTemplateId = is__.readInt();
             string iceP_instanceId;
-            iceP_instanceId = iS__.readString();
+            iceP_instanceId = is__.readString();
             bool iceP_force;
-            iceP_force = iS__.readBool();
+            iceP_force = is__.readBool();
             string iceP_data;
-            iceP_data = iS__.readString();
+            iceP_data = is__.readString();
             inS__.endReadParams();
             // The callback is built only after endReadParams, so every argument has been taken
             // from the request before the callback takes it over for the reply.
@@ -322,15 +322,15 @@ namespace BattleIce
         public static Ice.DispatchStatus playerEnterRequest___(BattleIce.ZoneManager obj__, IceInternal.Incoming inS__, Ice.Current current__)
         {
             checkMode__(Ice.OperationMode.Normal, current__.mode);
-            IceInternal.BasicStream iS__ = inS__.startReadParams();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
             string iceP_playerId;
-            iceP_playerId = iS__.readString();
+            iceP_playerId = is__.readString();
             string iceP_instanceId;
-            iceP_instanceId = iS__.readString();
+            iceP_instanceId = is__.readString();
             string iceP_data;
             // data is the last of three strings; playerId, instanceId and data must be read in
             // exactly this order.
-            iceP_data = iS__.readString();
+            iceP_data = is__.readString();
             inS__.endReadParams();
             BattleIce.AMD_ZoneManager_playerEnterRequest cb__ = new _AMD_ZoneManager_playerEnterRequest(inS__);
             try
@@ -347,15 +347,15 @@ namespace BattleIce
         public static Ice.DispatchStatus playerLeaveRequest___(BattleIce.ZoneManager obj__, IceInternal.Incoming inS__, Ice.Current current__)
         {
             checkMode__(Ice.OperationMode.Normal, current__.mode);
-            IceInternal.BasicStream iS__ = inS__.startReadParams();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
             string iceP_playerId;
-            iceP_playerId = iS__.readString();
+            iceP_playerId = is__.readString();
             string iceP_instanceId;
-            iceP_instanceId = iS__.readString();
+            iceP_instanceId = is__.readString();
             bool iceP_keepObject;
             // keepObject is a single bool read after the two strings, and it is passed to the
             // implementation unchanged.
-            iceP_keepObject = iS__.readBool();
+            iceP_keepObject = is__.readBool();
             inS__.endReadParams();
             BattleIce.AMD_ZoneManager_playerLeaveRequest cb__ = new _AMD_ZoneManager_playerLeaveRequest(inS__);
             try
@@ -373,13 +373,13 @@ namespace BattleIce
                                                                   Ice.Current current__)
         {
             checkMode__(Ice.OperationMode.Normal, current__.mode);
-            IceInternal.BasicStream iS__ = inS__.startReadParams();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
             string iceP_playerId;
-            iceP_playerId = iS__.readString();
+            iceP_playerId = is__.readString();
             string iceP_state;
             // state is read as a raw string; its values are interpreted only by the
             // playerNetStateChanged_async implementation.
-            iceP_state = iS__.readString();
+            iceP_state = is__.readString();
             inS__.endReadParams();
             BattleIce.AMD_ZoneManager_playerNetStateChanged cb__ = new _AMD_ZoneManager_playerNetStateChanged(inS__);
             try
@@ -417,13 +417,13 @@ namespace BattleIce
                                                                Ice.Current current__)
         {
             checkMode__(Ice.OperationMode.Normal, current__.mode);
-            IceInternal.BasicStream iS__ = inS__.startReadParams();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
             int iceP_serverid;
             // Two ints, serverid followed by crossid; swapping the reads would swap the two values
             // with no error, because both have the same type.
-            iceP_serverid = iS__.readInt();
+            iceP_serverid = is__.readInt();
             int iceP_crossid;
-            iceP_crossid = iS__.readInt();
+            iceP_crossid = is__.readInt();
             inS__.endReadParams();
             BattleIce.AMD_ZoneManager_registerGameServer cb__ = new _AMD_ZoneManager_registerGameServer(inS__);
             try
@@ -440,13 +440,13 @@ namespace BattleIce
         public static Ice.DispatchStatus getUnitHP___(BattleIce.ZoneManager obj__, IceInternal.Incoming inS__, Ice.Current current__)
         {
             checkMode__(Ice.OperationMode.Normal, current__.mode);
-            IceInternal.BasicStream iS__ = inS__.startReadParams();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
             string iceP_instanceId;
-            iceP_instanceId = iS__.readString();
+            iceP_instanceId = is__.readString();
             int iceP_objectId;
             // instanceId is read as a string and objectId as an int, in that order; the HP value
             // is returned later as an int.
-            iceP_objectId = iS__.readInt();
+            iceP_objectId = is__.readInt();
             inS__.endReadParams();
             BattleIce.AMD_ZoneManager_getUnitHP cb__ = new _AMD_ZoneManager_getUnitHP(inS__);
             try
