@@ -1,9 +1,3 @@
-namespace BattleIce
-{
-    using global::System.Linq;
-
-}
-
 #pragma warning disable 1591
 
 

@@ -62,8 +62,8 @@ namespace BattleIce
         }
 
         /// <summary>
-        /// Asynchronous form: when this is called the dispatcher has already returned, and the
-        /// client waits until the implementation calls cb__.ice_response with an int, or calls
+        /// Asynchronous form: the dispatcher returns, with no reply yet, as soon as this returns, and
+        /// the client waits until the implementation calls cb__.ice_response with an int, or calls
         /// cb__.ice_exception. Every path through the implementation must end in exactly one of
         /// these, or the request gets no reply.
         /// </summary>
